@@ -1,0 +1,382 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using System.IO.Ports;
+using Microsoft.Win32;
+
+namespace gui
+{
+    public partial class Form1 : Form
+    {
+        #region  Network config Write
+
+            private void network_devices_refresh(object sender, EventArgs e)
+            {
+                network_devices_refresh();
+            }
+
+            private void backgroundWorker_config_write_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+            {
+                button_config_write.Enabled = true;
+            }
+
+            private void Form1_Load(object sender, EventArgs e)
+            {
+
+            }
+
+        #endregion
+
+        #region  topology Refresh
+
+            private void backgroundWorker_top_refresh_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+            {
+                button_topo_refresh.Enabled = true;
+            }
+
+            private void toolStripMenuItem_refresh_Click(object sender, EventArgs e)
+            {
+                network_devices_refresh();
+            }
+
+            private void toolStripMenuItem_close_Click(object sender, EventArgs e)
+            {
+                this.Close();
+            }
+
+            private void toolStripMenuItem_frequency_Click(object sender, EventArgs e)
+            {
+                Polling_freq polling_freq_form = new Polling_freq(this.timer_polling);
+                Point point = new Point();
+
+                // This puts the dialog's top-left corner one third of the way across and down the
+                // main window. For example, X 100 and width 900 give 400.
+                int width = this.Location.X + this.Size.Width / 3;
+                point.X   = width;
+
+                int height = this.Location.Y + this.Size.Height / 3;
+                point.Y    = height;
+
+                polling_freq_form.Location = point;
+                polling_freq_form.Show();
+            }
+
+        #endregion
+
+        #region  write file ALL
+
+            private void backgroundWorker_write_file_all_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+            {
+                button_write_file_all.Enabled = true;
+            }
+
+        #endregion
+
+        #region  Upgrade Simage
+
+            private void backgroundWorker_upgrade_simage_ProgressChanged(object sender, ProgressChangedEventArgs e)
+            {
+                progressBar_upgrade_simage.Value = e.ProgressPercentage;
+                // ProgressBar.Value throws if the reported progress is outside Minimum..Maximum.
+                // The label scales progress against Maximum, so with Maximum 200 a report of 50
+                // shows 25%.
+                int percentage = e.ProgressPercentage * 100 / progressBar_upgrade_simage.Maximum;
+                label_upgrade_simage.Text        = percentage.ToString() + "%";
+            }
+
+            private void backgroundWorker_upgrade_simage_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+            {
+                button_upgrade_simage.Enabled = true;
+            }
+
+            private void backgroundWorker_upgrade_bootloader_ProgressChanged(object sender, ProgressChangedEventArgs e)
+            {
+                progressBar_upgrade_simage.Value = e.ProgressPercentage;
+                int percentage = e.ProgressPercentage * 100 / progressBar_upgrade_simage.Maximum;
+                label_upgrade_simage.Text        = percentage.ToString() + "%";
+            }
+
+            private void backgroundWorker_upgrade_bootloader_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+            {
+                button_upgrade_bootloader.Enabled = true;
+            }
+
+        #endregion
+
+        #region  Tools Tab
+
+            private void button_clean_log_Click(object sender, EventArgs e)
+            {
+                textBox_burn_mac_log.Clear();
+            }
+
+            private void backgroundWorker_upgrade_all_simage_ProgressChanged(object sender, ProgressChangedEventArgs e)
+            {
+                progressBar_upgrade_simage.Value = e.ProgressPercentage;
+                int percentage = e.ProgressPercentage * 100 / progressBar_upgrade_simage.Maximum;
+                label_upgrade_simage.Text        = percentage.ToString() + "%";
+            }
+            private void backgroundWorker_upgrade_all_simage_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+            {
+                button_upgrade_all_simage.Enabled = true;
+            }
+
+            private void backgroundWorker_read_file_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+            {
+                button_read_file.Enabled = true;
+            }
+
+            private void backgroundWorker_save_all_trace_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+            {
+                button_save_all_trace.Enabled = true;
+            }
+
+ 
+            private void backgroundWorker_burn_mac_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+            {
+                button_burn_mac.Enabled = true;
+            }
+
+            private void backgroundWorker_delete_file_all_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+            {
+                button_delet_file_all.Enabled = true;
+            }
+            
+        #endregion
+
+        /// <summary>
+        /// Values 1 to 4 map to themselves, and 5 to 8 map to 6, 8, 10 and 12. Any other value,
+        /// including 0 or a negative, gives 0.
+        /// </summary>
+        private int carrirer_value_to_bit(int carrier_value)
+        {
+            int carrier_bit = 0;
+
+            if (1 == carrier_value)
+            {
+                carrier_bit = 1;
+            }
+            else if(2 == carrier_value)
+            {
+                carrier_bit = 2;
+            }
+            else if(3 == carrier_value)
+            {
+                carrier_bit = 3;
+            }
+            else if(4 == carrier_value)
+            {
+                carrier_bit = 4;
+            }
+            else if(5 == carrier_value)
+            {
+                carrier_bit = 6;
+            }
+            else if(6 == carrier_value)
+            {
+                carrier_bit = 8;
+            }
+            else if(7 == carrier_value)
+            {
+                carrier_bit = 10;
+            }
+            else if(8 == carrier_value)
+            {
+                carrier_bit = 12;
+            }
+
+            return carrier_bit;
+        }
+
+        #region Network Speed
+
+            private void backgroundWorker_rpc_refresh_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+            {
+                this.button_rps_refresh.Enabled = true;
+            }
+
+            private void textBox_rpc_read_times_KeyPress(object sender, KeyPressEventArgs e)
+            {
+                // Backspace must get through so digits can still be deleted. Every other non-digit
+                // key is discarded. Only typed keys are filtered this way.
+                if (e.KeyChar != '\b')
+                {
+                    if ((e.KeyChar < '0') || (e.KeyChar > '9'))
+                    {
+                        e.Handled = true;
+                    }
+                }
+            }
+
+            private void textBox_time_interval_KeyPress(object sender, KeyPressEventArgs e)
+            {
+                if (e.KeyChar != '\b')
+                {
+                    if ((e.KeyChar < '0') || (e.KeyChar > '9'))
+                    {
+                        e.Handled = true;
+                    }
+                }
+            }
+
+            private void button_clean_all_Click(object sender, EventArgs e)
+            {
+                textBox_rpc_display.Text    = "";
+                textBox_refresh_times.Text  = "";
+            }
+
+            private void button_rpc_refresh_stop_Click(object sender, EventArgs e)
+            {
+                // CancelAsync only asks the worker to stop. The worker has to check
+                // CancellationPending itself, and the call throws if WorkerSupportsCancellation is
+                // false.
+                backgroundWorker_rpc_refresh.CancelAsync();
+                this.button_rpc_refresh_stop.Enabled = false;
+                this.button_rps_refresh.Enabled      = true;
+            }    
+
+            private static unsafe uint readU16(byte* ptr)
+            {
+                // Little-endian: the first byte is the low-order one. The caller must make sure
+                // two readable bytes are at ptr.
+                return (uint)(ptr[0] + (ptr[1] << 8));
+            }
+
+            private static unsafe uint readU32(byte* ptr)
+            {
+                // Little-endian, four bytes. The caller must make sure four readable bytes are at
+                // ptr.
+                return (uint)(ptr[0] + (ptr[1] << 8) + (ptr[2] << 16) + (ptr[3] << 24));
+            }
+
+            /// <summary>
+            /// Adler-32 is kept as two 16-bit sums, s1 in the low half and s2 in the high half, so
+            /// a checksum from one call can be passed back in to continue over the next buffer. If
+            /// len is zero or negative, the input checksum comes back unchanged. For example,
+            /// checksum 1 over bytes {1, 2} gives s1 = 4 and s2 = 6, so 0x00060004.
+            /// </summary>
+            private unsafe uint update_adler32(uint checksum, void* buf, int len)
+            {
+                const uint BASE = 65521u;    /* Largest prime smaller than 65536 */
+                uint s1, s2;
+                uint n;
+
+                byte* buf_ptr = (byte*)buf;
+                s1 = checksum & 0xffff;
+                s2 = checksum >> 16;
+                if (len > 0) do {
+                    // 5552 bytes is the most that can be summed before s2 could overflow 32 bits,
+                    // so both sums are reduced modulo BASE after each chunk of at most this size.
+                    int n_chunk = len < 5552 ? len : 5552;
+
+                    n = (uint)n_chunk;
+                    len -= n_chunk;
+
+                    if (n >= 8) 
+                    {
+                        // This runs n / 8 times, eight bytes each, and leaves fewer than 8 bytes
+                        // in n.
+                        uint i = n >> 3;
+                        do {
+                            /* s2 += s1 += buf[i] repeated 8 times */
+                            for (int k = 0; k < 8; k++)
+                            {
+                                s1 += *buf_ptr;
+                                buf_ptr++;
+                                s2 += s1;
+                            }
+                            n -= 8;
+                            i--;
+                        } while (i>0);
+                    }
+
+                    uint c1 = 0;
+                    uint s22 = 0;
+                    // Bytes are taken in pairs here. Each pair adds to c1 and s22 instead of s2,
+                    // and these are folded into s2 below.
+                    if ((int)n >= 2) {
+                        // This gives n / 2 pairs, rounded down, so an odd byte is left for the
+                        // single-byte step.
+                        uint i = ((n - 2) >> 1) + 1;
+                        do {
+                            s1  += *buf_ptr;
+                            c1  += s1;
+                            s1  += *(buf_ptr+1);
+                            s22 += s1;
+                            buf_ptr += 2;
+                            n -= 2;
+                            i--;
+                        } while (i>0);            
+                    }
+                    if (n > 0) {
+                        s1  += *buf_ptr;
+                        s2  += s1;
+                        buf_ptr++;
+                    }
+                    
+                    // This must happen before the modulo. It adds the pair-loop sums into s2 so
+                    // the result matches adding s1 to s2 after every byte.
+                    s2 = s22 + c1 + s2;
+
+                    s1 %= BASE;
+                    s2 %= BASE;
+                }while (len>0) ;
+            
+                return (s2 << 16) | s1;
+            }
+
+        #endregion
+
+        private void backgroundWorker_dsp_record_set_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            button_dsp_record_set.Enabled = true;
+        }
+        private void button_product_test_Click(object sender, EventArgs e)
+        {
+            bool flag = true;
+            // Results from the previous run are cleared before the new test starts.
+            label_ping_test_status.Text = "Status";
+            label_ping_test_status.ForeColor = Color.Black;
+            label_tx_status.Text = "Status";
+            label_tx_status.ForeColor = Color.Black;
+            label_rx_status.Text = "Status";
+            label_rx_status.ForeColor = Color.Black;
+            label_agc_gain_status.Text = "Status";
+            label_agc_gain_status.ForeColor = Color.Black;
+            textBox_tx_get.Text = "";
+            textBox_rx_get.Text = "";
+            textBox_gac_gain_get.Text = "";
+            // RunWorkerAsync throws while the worker is still busy, so a second click during a
+            // test does nothing. The button stays disabled until RunWorkerCompleted.
+            if (backgroundWorker_product_test.IsBusy != flag)
+            {
+                this.button_product_test.Enabled = false;
+                this.backgroundWorker_product_test.RunWorkerAsync();
+            }  
+           
+        }
+        private void backgroundWorker_product_test_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            button_product_test.Enabled = true;
+        }
+        // Clean up any resources being used.
+        [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                // The finally makes sure the base Dispose still runs if Cleanup throws. Cleanup is
+                // skipped on the finalizer path, where disposing is false.
+                try {
+                    Cleanup();
+                } finally {
+                    base.Dispose(true);
+                }
+            }
+            else{
+                base.Dispose(false);
+            }
+        }
+    }
+}
