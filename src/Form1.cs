@@ -1,18 +1,66 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using System.IO.Ports;
 using Microsoft.Win32;
+using SharpPcap.LibPcap;
 
 namespace gui
 {
     public partial class Form1 : Form
     {
+        public Form1()
+        {
+            InitializeComponent();
+            // Under Mono the form keeps a 300x300 size otherwise.
+            this.Size = this.MinimumSize;
+            this.timer_polling.Tick += new System.EventHandler(this.network_devices_refresh);
+
+            foreach (LibPcapLiveDevice device in LibPcapLiveDeviceList.Instance)
+            {
+                capture_devices.Add(device);
+                comboBox_if.Items.Add(string.IsNullOrEmpty(device.Description) ? device.Name
+                                      : device.Name + " (" + device.Description + ")");
+            }
+        }
+
         #region  Network config Write
 
             private void network_devices_refresh(object sender, EventArgs e)
             {
+                network_devices_refresh();
+            }
+
+            /// <summary>
+            /// Asks every device on the chosen interface who it is, and lists those that answer.
+            /// </summary>
+            private void network_devices_refresh()
+            {
+                var answers = plc_exchange(plc_broadcast, MM_DISCOVER, new byte[0]);
+                List<string> macs = answers.Select(a => a.Key).Distinct().OrderBy(m => m).ToList();
+                // The second byte of the answer is the device's role, 1 for a CCO.
+                List<string> ccos = answers.Where(a => a.Value[1] == 1).Select(a => a.Key).Distinct().OrderBy(m => m).ToList();
+
+                refresh_list(comboBox_device_select, macs);
+                refresh_list(comboBox_select_network_cco, ccos);
+                refresh_list(comboBox_dsprec_remote_mac, macs);
+                textBox_status.Text = macs.Count + " devices";
+            }
+
+            private void comboBox_if_SelectedIndexChanged(object sender, EventArgs e)
+            {
+                try
+                {
+                    plc_open(capture_devices[comboBox_if.SelectedIndex]);
+                }
+                catch (Exception ex)
+                {
+                    textBox_status.Text = "cannot open: " + ex.Message;
+                    return;
+                }
                 network_devices_refresh();
             }
 
@@ -360,6 +408,23 @@ namespace gui
         {
             button_product_test.Enabled = true;
         }
+        /// <summary>
+        /// Stops the polling, asks the running workers to stop and closes the capture device.
+        /// </summary>
+        private void Cleanup()
+        {
+            timer_polling.Stop();
+            foreach (BackgroundWorker worker in new[] { backgroundWorker_rpc_refresh, backgroundWorker_upgrade_simage,
+                                                        backgroundWorker_upgrade_all_simage, backgroundWorker_upgrade_bootloader })
+            {
+                if (worker.IsBusy)
+                {
+                    worker.CancelAsync();
+                }
+            }
+            plc_close();
+        }
+
         // Clean up any resources being used.
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected override void Dispose(bool disposing)

@@ -1,0 +1,179 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using SharpPcap;
+using SharpPcap.LibPcap;
+
+namespace gui
+{
+    // The link to the PLC modems: HomePlug AV style management frames on the chosen interface, sent and
+    // captured with SharpPcap. A frame is the destination MAC, the source MAC, EtherType 0x88E1, MMV,
+    // MMTYPE (little-endian; its low two bits are 0 in a request and 1 in the confirm) and the payload,
+    // padded to 60 bytes. Payload numbers are little-endian; a string is a length byte and UTF-8 text.
+    public partial class Form1
+    {
+        private const ushort MM_DISCOVER = 0xA000;
+
+        private const int PLC_ANSWER_WAIT_MS    = 1000;
+        private const int PLC_BROADCAST_WAIT_MS = 500;
+
+        private static readonly byte[] plc_broadcast = { 0xFF, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF };
+
+        private readonly List<LibPcapLiveDevice> capture_devices = new List<LibPcapLiveDevice>();
+        private LibPcapLiveDevice plc_device;
+        private byte[] plc_own_mac;
+        // The frames that the capture brings in, for the exchange that waits for them.
+        private readonly BlockingCollection<byte[]> plc_frames = new BlockingCollection<byte[]>();
+        // The polling timer and the workers share the link: one exchange at a time.
+        private readonly object plc_lock = new object();
+
+        private void plc_open(LibPcapLiveDevice device)
+        {
+            plc_close();
+            lock (plc_lock)
+            {
+                device.Open(DeviceModes.Promiscuous, 10);
+                device.Filter = "ether proto 0x88e1";
+                device.OnPacketArrival += (sender, capture) => plc_frames.Add(capture.GetPacket().Data);
+                device.StartCapture();
+                plc_own_mac   = device.MacAddress != null ? device.MacAddress.GetAddressBytes() : new byte[6];
+                plc_device    = device;
+            }
+        }
+
+        private void plc_close()
+        {
+            lock (plc_lock)
+            {
+                if (plc_device != null)
+                {
+                    plc_device.Close();
+                    plc_device = null;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Sends one request and collects its confirms as (source MAC, payload): the first one from dst,
+        /// or, when dst is the broadcast address, every one that comes within the wait.
+        /// </summary>
+        private unsafe List<KeyValuePair<string, byte[]>> plc_exchange(byte[] dst, ushort mmtype, byte[] payload)
+        {
+            var answers    = new List<KeyValuePair<string, byte[]>>();
+            bool broadcast = dst.SequenceEqual(plc_broadcast);
+            byte[] data;
+
+            lock (plc_lock)
+            {
+                if (plc_device == null)
+                {
+                    return answers;
+                }
+                // Answers that came after an earlier exchange gave up are dropped.
+                while (plc_frames.TryTake(out data))
+                {
+                }
+
+                byte[] frame = new byte[Math.Max(60, 17 + payload.Length)];
+                Array.Copy(dst, 0, frame, 0, 6);
+                Array.Copy(plc_own_mac, 0, frame, 6, 6);
+                frame[12] = 0x88;
+                frame[13] = 0xE1;
+                frame[14] = 1;
+                frame[15] = (byte)mmtype;
+                frame[16] = (byte)(mmtype >> 8);
+                Array.Copy(payload, 0, frame, 17, payload.Length);
+                plc_device.SendPacket(frame);
+
+                DateTime deadline = DateTime.Now.AddMilliseconds(broadcast ? PLC_BROADCAST_WAIT_MS : PLC_ANSWER_WAIT_MS);
+                while (plc_frames.TryTake(out data, (int)Math.Max(0, (deadline - DateTime.Now).TotalMilliseconds)))
+                {
+                    if (data.Length < 17)
+                    {
+                        continue;
+                    }
+                    byte[] src = data.Skip(6).Take(6).ToArray();
+                    fixed (byte* p = data)
+                    {
+                        if (readU16(p + 15) != (uint)(mmtype | 1) || src.SequenceEqual(plc_own_mac)
+                            || (!broadcast && !src.SequenceEqual(dst)))
+                        {
+                            continue;
+                        }
+                    }
+                    answers.Add(new KeyValuePair<string, byte[]>(mac_to_text(src), data.Skip(17).ToArray()));
+                    if (!broadcast)
+                    {
+                        break;
+                    }
+                }
+            }
+            return answers;
+        }
+
+        /// <summary>
+        /// One request to one device: its confirm's payload, or null when it does not answer.
+        /// </summary>
+        private byte[] plc_request(string mac, ushort mmtype, byte[] payload)
+        {
+            var answers = plc_exchange(text_to_mac(mac), mmtype, payload);
+            return answers.Count > 0 ? answers[0].Value : null;
+        }
+
+        private static string mac_to_text(byte[] mac)
+        {
+            return BitConverter.ToString(mac).Replace('-', ':');
+        }
+
+        /// <summary>
+        /// Six hex pairs split by ':' or '-'; null for anything else.
+        /// </summary>
+        private static byte[] text_to_mac(string text)
+        {
+            string[] part = (text ?? "").Trim().Split(':', '-');
+            byte[] mac    = new byte[6];
+            if (part.Length != 6)
+            {
+                return null;
+            }
+            for (int i = 0; i < 6; i++)
+            {
+                if (part[i].Length != 2 || !byte.TryParse(part[i], System.Globalization.NumberStyles.HexNumber, null, out mac[i]))
+                {
+                    return null;
+                }
+            }
+            return mac;
+        }
+
+        /// <summary>
+        /// The MAC chosen in Device Selection, or null when none is.
+        /// </summary>
+        private string selected_device()
+        {
+            return comboBox_device_select.SelectedIndex >= 0 ? (string)comboBox_device_select.SelectedItem : null;
+        }
+
+        /// <summary>
+        /// Puts items in the box unless it holds them already, and keeps the chosen one where it stays.
+        /// </summary>
+        private static void refresh_list(ComboBox box, List<string> items)
+        {
+            if (box.Items.Cast<string>().SequenceEqual(items))
+            {
+                return;
+            }
+            object chosen = box.SelectedItem;
+            box.Items.Clear();
+            box.Items.AddRange(items.ToArray());
+            if (chosen != null && items.Contains((string)chosen))
+            {
+                box.SelectedItem = chosen;
+            }
+        }
+    }
+}
