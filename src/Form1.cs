@@ -2,7 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.IO;
 using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
 using System.Windows.Forms;
 using System.IO.Ports;
 using Microsoft.Win32;
@@ -64,6 +67,141 @@ namespace gui
                 network_devices_refresh();
             }
 
+            private void comboBox_device_select_SelectedIndexChanged(object sender, EventArgs e)
+            {
+                string mac = selected_device();
+                if (mac != null && !backgroundWorker_select_device_change.IsBusy)
+                {
+                    backgroundWorker_select_device_change.RunWorkerAsync(mac);
+                }
+            }
+
+            private void backgroundWorker_select_device_change_DoWork(object sender, DoWorkEventArgs e)
+            {
+                string mac    = (string)e.Argument;
+                byte[] answer = plc_request(mac, MM_DEVICE_INFO, new byte[0]);
+
+                this.Invoke((MethodInvoker)delegate
+                {
+                    if (answer == null)
+                    {
+                        label_operation_status.Text = mac + " does not answer.";
+                        return;
+                    }
+                    // TEI, then U_HFID, A_HFID, Simage version and Bootloader version.
+                    int pos = 1;
+                    textBox_select_tei.Text        = answer[0].ToString();
+                    textBox_select_mac.Text        = mac;
+                    textBox_select_uhfid.Text      = plc_get_string(answer, ref pos);
+                    textBox_select_ahfid.Text      = plc_get_string(answer, ref pos);
+                    textBox_select_simage.Text     = plc_get_string(answer, ref pos);
+                    textBox_select_bootloader.Text = plc_get_string(answer, ref pos);
+                });
+            }
+
+            private void comboBox_select_network_cco_SelectedIndexChanged(object sender, EventArgs e)
+            {
+                if (comboBox_select_network_cco.SelectedIndex < 0)
+                {
+                    return;
+                }
+                string cco    = (string)comboBox_select_network_cco.SelectedItem;
+                byte[] answer = plc_request(cco, MM_DISCOVER, new byte[0]);
+                if (answer == null)
+                {
+                    label_operation_status.Text = cco + " does not answer.";
+                    return;
+                }
+                show_network_cco(answer, 0);
+            }
+
+            /// <summary>
+            /// Shows a CCO's discovery answer at pos: TEI, role, NID (7 bytes), SNID and the CCO's MAC.
+            /// </summary>
+            private void show_network_cco(byte[] answer, int pos)
+            {
+                textBox_cco_tei.Text = answer[pos].ToString();
+                textBox_nid.Text     = BitConverter.ToString(answer, pos + 2, 7).Replace("-", "");
+                textBox_snid.Text    = answer[pos + 9].ToString();
+                textBox_cco_mac.Text = mac_to_text(answer.Skip(pos + 10).Take(6).ToArray());
+            }
+
+            private void textBox_network_password_TextChanged(object sender, EventArgs e)
+            {
+                string password  = textBox_network_password.Text;
+                textBox_nmk.Text = password == "" ? "" : BitConverter.ToString(password_to_nmk(password)).Replace("-", "");
+            }
+
+            /// <summary>
+            /// The HomePlug AV rule: PBKDF1 with SHA-256 over the password and the salt, 1000 rounds; the
+            /// NMK is the first 16 bytes.
+            /// </summary>
+            private static byte[] password_to_nmk(string password)
+            {
+                byte[] salt = { 0x08, 0x85, 0x6D, 0xAF, 0x7C, 0xF5, 0x81, 0x86 };
+                using (SHA256 sha = SHA256.Create())
+                {
+                    byte[] key = sha.ComputeHash(Encoding.UTF8.GetBytes(password).Concat(salt).ToArray());
+                    for (int round = 1; round < 1000; round++)
+                    {
+                        key = sha.ComputeHash(key);
+                    }
+                    return key.Take(16).ToArray();
+                }
+            }
+
+            private void button_config_write_Click(object sender, EventArgs e)
+            {
+                string mac = selected_device();
+                if (mac == null)
+                {
+                    label_operation_status.Text = "No device selected.";
+                    return;
+                }
+                if (comboBox_device_role.SelectedIndex < 0)
+                {
+                    label_operation_status.Text = "Choose a device role first.";
+                    return;
+                }
+                string password = textBox_network_password.Text;
+                var stream      = new MemoryStream();
+                var writer      = new BinaryWriter(stream);
+                // Role (sta, cco, auto as the box lists them), apply NVRAM, whether an NMK is given, the NMK,
+                // U_HFID and A_HFID.
+                writer.Write((byte)comboBox_device_role.SelectedIndex);
+                writer.Write((byte)(comboBox_apply_nvram.Text == "yes" ? 1 : 0));
+                writer.Write((byte)(password == "" ? 0 : 1));
+                writer.Write(password == "" ? new byte[16] : password_to_nmk(password));
+                plc_put_string(writer, textBox_select_uhfid.Text);
+                plc_put_string(writer, textBox_select_ahfid.Text);
+
+                this.button_config_write.Enabled = false;
+                label_operation_status.Text      = "Writing to " + mac + "...";
+                this.backgroundWorker_config_write.RunWorkerAsync(new object[] { mac, stream.ToArray() });
+            }
+
+            private void backgroundWorker_config_write_DoWork(object sender, DoWorkEventArgs e)
+            {
+                object[] argument = (object[])e.Argument;
+                byte[] answer     = plc_request((string)argument[0], MM_CONFIG_WRITE, (byte[])argument[1]);
+                string result     = answer == null ? " does not answer." : answer[0] == 0 ? " took the configuration."
+                                                                                         : " refused the configuration.";
+                this.Invoke((MethodInvoker)delegate { label_operation_status.Text = argument[0] + result; });
+            }
+
+            private void button_reset_device_Click(object sender, EventArgs e)
+            {
+                string mac = selected_device();
+                if (!checkBox_reset_all_device.Checked && mac == null)
+                {
+                    label_operation_status.Text = "No device selected.";
+                    return;
+                }
+                var answers = plc_exchange(checkBox_reset_all_device.Checked ? plc_broadcast : text_to_mac(mac), MM_RESET, new byte[0]);
+                label_operation_status.Text = answers.Count == 0 ? "No device answered the reset."
+                                              : "Reset: " + string.Join(", ", answers.Select(a => a.Key));
+            }
+
             private void backgroundWorker_config_write_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
             {
                 button_config_write.Enabled = true;
@@ -77,6 +215,83 @@ namespace gui
         #endregion
 
         #region  topology Refresh
+
+            private void button_topo_refresh_Click(object sender, EventArgs e)
+            {
+                string mac = selected_device();
+                if (mac == null)
+                {
+                    label_operation_status.Text = "No device selected.";
+                    return;
+                }
+                this.button_topo_refresh.Enabled = false;
+                this.backgroundWorker_top_refresh.RunWorkerAsync(mac);
+            }
+
+            private void backgroundWorker_top_refresh_DoWork(object sender, DoWorkEventArgs e)
+            {
+                string mac    = (string)e.Argument;
+                byte[] answer = plc_request(mac, MM_TOPOLOGY, new byte[0]);
+
+                this.Invoke((MethodInvoker)delegate
+                {
+                    if (answer == null)
+                    {
+                        label_operation_status.Text = mac + " does not answer.";
+                        return;
+                    }
+                    show_network_cco(answer, 0);
+                    dataGridView_topo.Rows.Clear();
+                    foreach (topology_station station in topology_stations(answer))
+                    {
+                        dataGridView_topo.Rows.Add(station.tei, station.mac, station.tx + " / " + station.tx_raw,
+                                                   station.rx + " / " + station.rx_raw, station.agc_gain);
+                    }
+                    // The bridged MACs follow the stations.
+                    dataGridView_bridge.Rows.Clear();
+                    int pos = 17 + answer[16] * 16;
+                    for (int i = 0; i < answer[pos]; i++)
+                    {
+                        dataGridView_bridge.Rows.Add(i + 1, mac_to_text(answer.Skip(pos + 1 + i * 6).Take(6).ToArray()));
+                    }
+                });
+            }
+
+            private class topology_station
+            {
+                public int tei, tx, tx_raw, rx, rx_raw, agc_gain;
+                public string mac;
+            }
+
+            /// <summary>
+            /// The stations of a topology answer. It starts with its CCO's discovery answer (16 bytes) and the
+            /// station count; each station is TEI, MAC, TX coded rate (u16), TX modulation, RX coded rate (u16),
+            /// RX modulation, carriers (u16) and AGC gain (signed). A raw rate is the carriers times the bits of
+            /// their modulation over a 40.96 us symbol.
+            /// </summary>
+            private unsafe List<topology_station> topology_stations(byte[] answer)
+            {
+                var stations = new List<topology_station>();
+                fixed (byte* p = answer)
+                {
+                    for (int i = 0; i < answer[16]; i++)
+                    {
+                        byte* s      = p + 17 + i * 16;
+                        uint carriers = readU16(s + 13);
+                        stations.Add(new topology_station
+                        {
+                            tei      = s[0],
+                            mac      = mac_to_text(answer.Skip(17 + i * 16 + 1).Take(6).ToArray()),
+                            tx       = (int)readU16(s + 7),
+                            tx_raw   = (int)(carriers * carrirer_value_to_bit(s[9]) / 40.96),
+                            rx       = (int)readU16(s + 10),
+                            rx_raw   = (int)(carriers * carrirer_value_to_bit(s[12]) / 40.96),
+                            agc_gain = (sbyte)s[15],
+                        });
+                    }
+                }
+                return stations;
+            }
 
             private void backgroundWorker_top_refresh_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
             {

@@ -1,6 +1,5 @@
 namespace gui { public partial class Form1 {
 void backgroundWorker_burn_mac_DoWork(object s, System.ComponentModel.DoWorkEventArgs e){}
-void backgroundWorker_config_write_DoWork(object s, System.ComponentModel.DoWorkEventArgs e){}
 void backgroundWorker_delet_file_DoWork(object s, System.ComponentModel.DoWorkEventArgs e){}
 void backgroundWorker_delete_file_all_DoWork(object s, System.ComponentModel.DoWorkEventArgs e){}
 void backgroundWorker_dsp_record_set_DoWork(object s, System.ComponentModel.DoWorkEventArgs e){}
@@ -10,8 +9,6 @@ void backgroundWorker_read_file_DoWork(object s, System.ComponentModel.DoWorkEve
 void backgroundWorker_rpc_refresh_DoWork(object s, System.ComponentModel.DoWorkEventArgs e){}
 void backgroundWorker_save_all_trace_DoWork(object s, System.ComponentModel.DoWorkEventArgs e){}
 void backgroundWorker_save_file_DoWork(object s, System.ComponentModel.DoWorkEventArgs e){}
-void backgroundWorker_select_device_change_DoWork(object s, System.ComponentModel.DoWorkEventArgs e){}
-void backgroundWorker_top_refresh_DoWork(object s, System.ComponentModel.DoWorkEventArgs e){}
 void backgroundWorker_upgrade_all_simage_DoWork(object s, System.ComponentModel.DoWorkEventArgs e){}
 void backgroundWorker_upgrade_bootloader_DoWork(object s, System.ComponentModel.DoWorkEventArgs e){}
 void backgroundWorker_upgrade_simage_DoWork(object s, System.ComponentModel.DoWorkEventArgs e){}
@@ -19,7 +16,6 @@ void backgroundWorker_write_file_DoWork(object s, System.ComponentModel.DoWorkEv
 void backgroundWorker_write_file_all_DoWork(object s, System.ComponentModel.DoWorkEventArgs e){}
 void backgroundWorker_write_file_conf_DoWork(object s, System.ComponentModel.DoWorkEventArgs e){}
 void button_burn_mac_Click(object s, System.EventArgs e){}
-void button_config_write_Click(object s, System.EventArgs e){}
 void button_delet_file_all_Click(object s, System.EventArgs e){}
 void button_delete_all_trace_Click(object s, System.EventArgs e){}
 void button_delete_file_Click(object s, System.EventArgs e){}
@@ -31,13 +27,11 @@ void button_get_trace_file_path_Click(object s, System.EventArgs e){}
 void button_get_unpack_file_path_Click(object s, System.EventArgs e){}
 void button_list_all_file_Click(object s, System.EventArgs e){}
 void button_read_file_Click(object s, System.EventArgs e){}
-void button_reset_device_Click(object s, System.EventArgs e){}
 void button_rps_refresh_Click(object s, System.EventArgs e){}
 void button_save_all_trace_Click(object s, System.EventArgs e){}
 void button_save_file_Click(object s, System.EventArgs e){}
 void button_set_siniffer_Click(object s, System.EventArgs e){}
 void button_set_stand_bye_Click(object s, System.EventArgs e){}
-void button_topo_refresh_Click(object s, System.EventArgs e){}
 void button_unpack_dump_file_Click(object s, System.EventArgs e){}
 void button_upgrade_all_simage_Click(object s, System.EventArgs e){}
 void button_upgrade_bootloader_Click(object s, System.EventArgs e){}
@@ -45,7 +39,4 @@ void button_upgrade_simage_Click(object s, System.EventArgs e){}
 void button_write_file_Click(object s, System.EventArgs e){}
 void button_write_file_all_Click(object s, System.EventArgs e){}
 void button_write_file_conf_Click(object s, System.EventArgs e){}
-void comboBox_device_select_SelectedIndexChanged(object s, System.EventArgs e){}
-void comboBox_select_network_cco_SelectedIndexChanged(object s, System.EventArgs e){}
-void textBox_network_password_TextChanged(object s, System.EventArgs e){}
 } }

@@ -16,7 +16,11 @@ namespace gui
     // padded to 60 bytes. Payload numbers are little-endian; a string is a length byte and UTF-8 text.
     public partial class Form1
     {
-        private const ushort MM_DISCOVER = 0xA000;
+        private const ushort MM_DISCOVER     = 0xA000;
+        private const ushort MM_DEVICE_INFO  = 0xA004;
+        private const ushort MM_CONFIG_WRITE = 0xA008;
+        private const ushort MM_TOPOLOGY     = 0xA00C;
+        private const ushort MM_RESET        = 0xA010;
 
         private const int PLC_ANSWER_WAIT_MS    = 1000;
         private const int PLC_BROADCAST_WAIT_MS = 500;
@@ -122,6 +126,20 @@ namespace gui
         {
             var answers = plc_exchange(text_to_mac(mac), mmtype, payload);
             return answers.Count > 0 ? answers[0].Value : null;
+        }
+
+        private static void plc_put_string(BinaryWriter writer, string text)
+        {
+            byte[] bytes = Encoding.UTF8.GetBytes(text);
+            writer.Write((byte)bytes.Length);
+            writer.Write(bytes);
+        }
+
+        private static string plc_get_string(byte[] payload, ref int pos)
+        {
+            string text = Encoding.UTF8.GetString(payload, pos + 1, payload[pos]);
+            pos += 1 + payload[pos];
+            return text;
         }
 
         private static string mac_to_text(byte[] mac)

@@ -189,14 +189,38 @@ namespace plc_devices
         }
     }
 
+    // The settings that a config write sets; a copy of them stays in NVRAM over a reset.
+    class settings
+    {
+        public string uhfid, ahfid;
+        public byte[] nmk = new byte[16];
+        public int role;
+
+        public settings copy()
+        {
+            return (settings)MemberwiseClone();
+        }
+    }
+
     // One modem: its place in its network, its settings and what it counts, in memory.
     class device
     {
-        public const ushort MM_DISCOVER = 0xA000;
+        public const ushort MM_DISCOVER = 0xA000, MM_DEVICE_INFO = 0xA004, MM_CONFIG_WRITE = 0xA008,
+                            MM_TOPOLOGY = 0xA00C, MM_RESET = 0xA010;
+
+        // Carriers in use on each link, and the bits that each modulation 1 to 8 puts on a carrier.
+        const int CARRIERS = 3455;
+        static readonly int[] modulation_bits = { 1, 2, 3, 4, 6, 8, 10, 12 };
+        static readonly string[] roles = { "sta", "cco", "auto" };
 
         public byte[] mac;
         public readonly int net;
         public readonly int tx_rate, rx_rate, agc_gain;
+        // The PC behind this modem's Ethernet port, which it bridges.
+        readonly byte[] host;
+        string simage_version = "AV-1.0.0", bootloader_version = "BL-1.0.0";
+        settings current, saved;
+        DateTime boot = DateTime.Now;
 
         public device(byte[] mac, int net, int tx_rate, int rx_rate, int agc_gain)
         {
@@ -205,6 +229,11 @@ namespace plc_devices
             this.tx_rate = tx_rate;
             this.rx_rate = rx_rate;
             this.agc_gain = agc_gain;
+            host = (byte[])mac.Clone();
+            host[0] = 0;
+            saved = new settings { uhfid = "modem " + mac_text(mac).Substring(9), ahfid = "network " + net,
+                                   role = Program.devices.Any(d => d.net == net) ? 0 : 1 };
+            current = saved.copy();
         }
 
         // The devices of this one's network, its CCO first.
@@ -236,9 +265,75 @@ namespace plc_devices
             {
                 case MM_DISCOVER:
                     return discovery_record();
+                case MM_DEVICE_INFO:
+                    return new writer().u8(tei).str(current.uhfid).str(current.ahfid).str(simage_version)
+                                       .str(bootloader_version).done();
+                case MM_CONFIG_WRITE:
+                    return new writer().u8(config_write(request)).done();
+                case MM_TOPOLOGY:
+                    return topology();
+                case MM_RESET:
+                    reset();
+                    return new writer().u8(0).done();
                 default:
                     return null;
             }
+        }
+
+        // Role, apply NVRAM, whether an NMK is given, the NMK, U_HFID and A_HFID.
+        int config_write(reader request)
+        {
+            int role = request.u8();
+            bool apply_nvram = request.u8() == 1;
+            bool has_nmk = request.u8() == 1;
+            byte[] nmk = request.bytes(16);
+            if (role >= roles.Length)
+            {
+                return 3;
+            }
+            current = new settings { role = role, nmk = has_nmk ? nmk : current.nmk, uhfid = request.str(), ahfid = request.str() };
+            if (apply_nvram)
+            {
+                saved = current.copy();
+            }
+            return 0;
+        }
+
+        // The CCO's discovery record, the other stations with this one's links to them, and the bridged hosts.
+        byte[] topology()
+        {
+            List<device> stations = network;
+            var w = new writer().bytes(stations[0].discovery_record()).u8(stations.Count - 1);
+            foreach (device d in stations.Where(d => d != this))
+            {
+                int tx = Math.Min(tx_rate, d.rx_rate), rx = Math.Min(d.tx_rate, rx_rate);
+                w.u8(d.tei).bytes(d.mac).u16(tx).u8(modulation(tx)).u16(rx).u8(modulation(rx)).u16(CARRIERS)
+                 .u8((byte)(sbyte)Math.Max(agc_gain, d.agc_gain));
+            }
+            w.u8(stations.Count);
+            foreach (device d in stations)
+            {
+                w.bytes(d.host);
+            }
+            return w.done();
+        }
+
+        // The lowest modulation whose raw rate carries the coded rate.
+        static int modulation(int rate)
+        {
+            int m = 1;
+            while (m < modulation_bits.Length && CARRIERS * modulation_bits[m - 1] / 40.96 < rate)
+            {
+                m++;
+            }
+            return m;
+        }
+
+        // A restart: what was not saved to NVRAM is gone and the clock starts again.
+        void reset()
+        {
+            current = saved.copy();
+            boot = DateTime.Now;
         }
 
         public static byte[] parse_mac(string text)
