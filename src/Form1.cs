@@ -327,7 +327,206 @@ namespace gui
 
         #endregion
 
+        #region  File Operation
+
+            /// <summary>
+            /// Says in the status what a file operation lacks: a selected device or a file name.
+            /// </summary>
+            private bool file_operation_ready(string mac, string name)
+            {
+                label_fileopstatus.Text = mac == null ? "No device selected." : name == "" ? "Please input a file name." : "";
+                // The all-device operations pass "-" for a device when discovery found some.
+                return label_fileopstatus.Text == "";
+            }
+
+            private void show_file_status(string text)
+            {
+                this.Invoke((MethodInvoker)delegate { label_fileopstatus.Text = text; });
+            }
+
+            private void button_list_all_file_Click(object sender, EventArgs e)
+            {
+                string mac = selected_device();
+                if (file_operation_ready(mac, "-") && !backgroundWorker_list_all_file.IsBusy)
+                {
+                    backgroundWorker_list_all_file.RunWorkerAsync(mac);
+                }
+            }
+
+            private unsafe void backgroundWorker_list_all_file_DoWork(object sender, DoWorkEventArgs e)
+            {
+                string mac    = (string)e.Argument;
+                byte[] answer = plc_request(mac, MM_FILE_LIST, new byte[0]);
+                if (answer == null)
+                {
+                    show_file_status(mac + " does not answer.");
+                    return;
+                }
+                // The file count, then each file's name and size (u32).
+                var list = new StringBuilder();
+                int pos  = 1;
+                for (int i = 0; i < answer[0]; i++)
+                {
+                    string name = plc_get_string(answer, ref pos);
+                    fixed (byte* p = answer)
+                    {
+                        list.AppendLine(name + "\t" + readU32(p + pos) + " bytes");
+                    }
+                    pos += 4;
+                }
+                this.Invoke((MethodInvoker)delegate
+                {
+                    textBox_filelist.Text   = list.ToString();
+                    label_fileopstatus.Text = answer[0] + " files on " + mac;
+                });
+            }
+
+            private void button_read_file_Click(object sender, EventArgs e)
+            {
+                string mac  = selected_device();
+                string name = comboBox_filelist.Text.Trim();
+                if (file_operation_ready(mac, name))
+                {
+                    this.button_read_file.Enabled = false;
+                    this.backgroundWorker_read_file.RunWorkerAsync(new[] { mac, name });
+                }
+            }
+
+            private void backgroundWorker_read_file_DoWork(object sender, DoWorkEventArgs e)
+            {
+                string[] argument = (string[])e.Argument;
+                int status;
+                byte[] data = plc_read_blocks(argument[0], MM_FILE_READ, plc_string(argument[1]), out status);
+                this.Invoke((MethodInvoker)delegate
+                {
+                    if (data != null)
+                    {
+                        textBox_readfile_list.Text = Encoding.UTF8.GetString(data);
+                    }
+                    label_fileopstatus.Text = "Read " + argument[1] + " from " + argument[0] + ": " + plc_status_text(status);
+                });
+            }
+
+            private void button_save_file_Click(object sender, EventArgs e)
+            {
+                string mac  = selected_device();
+                string name = comboBox_filelist.Text.Trim();
+                if (file_operation_ready(mac, name) && !backgroundWorker_save_file.IsBusy
+                    && folderBrowserDialog_save_file.ShowDialog() == DialogResult.OK)
+                {
+                    backgroundWorker_save_file.RunWorkerAsync(new[] { mac, name, folderBrowserDialog_save_file.SelectedPath });
+                }
+            }
+
+            private void backgroundWorker_save_file_DoWork(object sender, DoWorkEventArgs e)
+            {
+                string[] argument = (string[])e.Argument;
+                int status;
+                byte[] data = plc_read_blocks(argument[0], MM_FILE_READ, plc_string(argument[1]), out status);
+                string path = Path.Combine(argument[2], argument[1]);
+                if (data != null)
+                {
+                    File.WriteAllBytes(path, data);
+                }
+                show_file_status(data != null ? "Saved " + path : "Read " + argument[1] + " from " + argument[0] + ": " + plc_status_text(status));
+            }
+
+            private void button_write_file_Click(object sender, EventArgs e)
+            {
+                string mac  = selected_device();
+                string name = comboBox_filelist.Text.Trim();
+                if (file_operation_ready(mac, name) && !backgroundWorker_write_file.IsBusy)
+                {
+                    backgroundWorker_write_file.RunWorkerAsync(new[] { mac, name, textBox_readfile_list.Text });
+                }
+            }
+
+            private void backgroundWorker_write_file_DoWork(object sender, DoWorkEventArgs e)
+            {
+                string[] argument = (string[])e.Argument;
+                int status = plc_write_blocks(argument[0], MM_FILE_WRITE, plc_string(argument[1]), Encoding.UTF8.GetBytes(argument[2]), null);
+                show_file_status("Write " + argument[1] + " to " + argument[0] + ": " + plc_status_text(status));
+            }
+
+            private void button_write_file_conf_Click(object sender, EventArgs e)
+            {
+                string mac = selected_device();
+                if (file_operation_ready(mac, "-") && !backgroundWorker_write_file_conf.IsBusy
+                    && openFileDialog_config.ShowDialog() == DialogResult.OK)
+                {
+                    backgroundWorker_write_file_conf.RunWorkerAsync(new[] { mac, openFileDialog_config.FileName });
+                }
+            }
+
+            private void backgroundWorker_write_file_conf_DoWork(object sender, DoWorkEventArgs e)
+            {
+                string[] argument = (string[])e.Argument;
+                string name = Path.GetFileName(argument[1]);
+                int status  = plc_write_blocks(argument[0], MM_FILE_WRITE, plc_string(name), File.ReadAllBytes(argument[1]), null);
+                show_file_status("Write " + name + " to " + argument[0] + ": " + plc_status_text(status));
+            }
+
+            private void button_delete_file_Click(object sender, EventArgs e)
+            {
+                string mac  = selected_device();
+                string name = comboBox_filelist.Text.Trim();
+                if (file_operation_ready(mac, name) && !backgroundWorker_delete_file.IsBusy)
+                {
+                    backgroundWorker_delete_file.RunWorkerAsync(new[] { mac, name });
+                }
+            }
+
+            private void backgroundWorker_delet_file_DoWork(object sender, DoWorkEventArgs e)
+            {
+                string[] argument = (string[])e.Argument;
+                byte[] answer     = plc_request(argument[0], MM_FILE_DELETE, plc_string(argument[1]));
+                show_file_status("Delete " + argument[1] + " on " + argument[0] + ": " + plc_status_text(answer == null ? -1 : answer[0]));
+            }
+
+            private void button_delet_file_all_Click(object sender, EventArgs e)
+            {
+                string name = comboBox_filelist.Text.Trim();
+                if (file_operation_ready(comboBox_device_select.Items.Count > 0 ? "-" : null, name))
+                {
+                    this.button_delet_file_all.Enabled = false;
+                    this.backgroundWorker_delete_file_all.RunWorkerAsync(new[] { name }.Concat(comboBox_device_select.Items.Cast<string>()).ToArray());
+                }
+            }
+
+            private void backgroundWorker_delete_file_all_DoWork(object sender, DoWorkEventArgs e)
+            {
+                string[] argument = (string[])e.Argument;
+                var results = argument.Skip(1).Select(mac =>
+                {
+                    byte[] answer = plc_request(mac, MM_FILE_DELETE, plc_string(argument[0]));
+                    return mac + " " + plc_status_text(answer == null ? -1 : answer[0]);
+                });
+                show_file_status("Delete " + argument[0] + ": " + string.Join(", ", results));
+            }
+
+        #endregion
+
         #region  write file ALL
+
+            private void button_write_file_all_Click(object sender, EventArgs e)
+            {
+                if (file_operation_ready(comboBox_device_select.Items.Count > 0 ? "-" : null, "-")
+                    && openFileDialog_config.ShowDialog() == DialogResult.OK)
+                {
+                    this.button_write_file_all.Enabled = false;
+                    this.backgroundWorker_write_file_all.RunWorkerAsync(new[] { openFileDialog_config.FileName }
+                                                                        .Concat(comboBox_device_select.Items.Cast<string>()).ToArray());
+                }
+            }
+
+            private void backgroundWorker_write_file_all_DoWork(object sender, DoWorkEventArgs e)
+            {
+                string[] argument = (string[])e.Argument;
+                string name  = Path.GetFileName(argument[0]);
+                byte[] data  = File.ReadAllBytes(argument[0]);
+                var results  = argument.Skip(1).Select(mac => mac + " " + plc_status_text(plc_write_blocks(mac, MM_FILE_WRITE, plc_string(name), data, null)));
+                show_file_status("Write " + name + ": " + string.Join(", ", results));
+            }
 
             private void backgroundWorker_write_file_all_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
             {

@@ -21,7 +21,13 @@ namespace gui
         private const ushort MM_CONFIG_WRITE = 0xA008;
         private const ushort MM_TOPOLOGY     = 0xA00C;
         private const ushort MM_RESET        = 0xA010;
+        private const ushort MM_FILE_LIST    = 0xA014;
+        private const ushort MM_FILE_READ    = 0xA018;
+        private const ushort MM_FILE_WRITE   = 0xA01C;
+        private const ushort MM_FILE_DELETE  = 0xA020;
 
+        // Data longer than one frame goes in numbered blocks of this size.
+        private const int PLC_BLOCK_SIZE        = 1024;
         private const int PLC_ANSWER_WAIT_MS    = 1000;
         private const int PLC_BROADCAST_WAIT_MS = 500;
 
@@ -126,6 +132,100 @@ namespace gui
         {
             var answers = plc_exchange(text_to_mac(mac), mmtype, payload);
             return answers.Count > 0 ? answers[0].Value : null;
+        }
+
+        /// <summary>
+        /// Sends data in numbered blocks, each request being head, block number (u16), block count (u16),
+        /// update_adler32 over the whole data (u32), length (u16) and the block. The device checks the sum
+        /// when the last block is in. Returns the device's status (0: taken), or -1 when it does not answer.
+        /// </summary>
+        private unsafe int plc_write_blocks(string mac, ushort mmtype, byte[] head, byte[] data, Action<int, int> progress)
+        {
+            uint adler;
+            fixed (byte* p = data)
+            {
+                adler = update_adler32(1, p, data.Length);
+            }
+            int count = Math.Max(1, (data.Length + PLC_BLOCK_SIZE - 1) / PLC_BLOCK_SIZE);
+            for (int block = 0; block < count; block++)
+            {
+                int length = Math.Min(PLC_BLOCK_SIZE, data.Length - block * PLC_BLOCK_SIZE);
+                var stream = new MemoryStream();
+                var writer = new BinaryWriter(stream);
+                writer.Write(head);
+                writer.Write((ushort)block);
+                writer.Write((ushort)count);
+                writer.Write(adler);
+                writer.Write((ushort)length);
+                writer.Write(data, block * PLC_BLOCK_SIZE, length);
+
+                byte[] answer = plc_request(mac, mmtype, stream.ToArray());
+                if (answer == null || answer[0] != 0)
+                {
+                    return answer == null ? -1 : answer[0];
+                }
+                if (progress != null)
+                {
+                    progress(block + 1, count);
+                }
+            }
+            return 0;
+        }
+
+        /// <summary>
+        /// Reads data that the device gives in numbered blocks: each request is head and the block number
+        /// (u16), each answer status, block count (u16), update_adler32 over the whole data (u32), length
+        /// (u16) and the block. Returns the data, or null with the device's status (-1 when it does not
+        /// answer, 2 when the sum over what came does not hold).
+        /// </summary>
+        private unsafe byte[] plc_read_blocks(string mac, ushort mmtype, byte[] head, out int status)
+        {
+            var data  = new MemoryStream();
+            int count = 1;
+            uint adler = 0;
+            for (int block = 0; block < count; block++)
+            {
+                byte[] answer = plc_request(mac, mmtype, head.Concat(new[] { (byte)block, (byte)(block >> 8) }).ToArray());
+                status = answer == null ? -1 : answer[0];
+                if (status != 0)
+                {
+                    return null;
+                }
+                fixed (byte* p = answer)
+                {
+                    count = (int)readU16(p + 1);
+                    adler = readU32(p + 3);
+                    data.Write(answer, 9, (int)readU16(p + 7));
+                }
+            }
+            byte[] whole = data.ToArray();
+            fixed (byte* p = whole)
+            {
+                status = update_adler32(1, p, whole.Length) == adler ? 0 : 2;
+            }
+            return status == 0 ? whole : null;
+        }
+
+        /// <summary>
+        /// What a device's status byte says.
+        /// </summary>
+        private static string plc_status_text(int status)
+        {
+            switch (status)
+            {
+                case -1: return "does not answer";
+                case 0:  return "done";
+                case 1:  return "not found";
+                case 2:  return "checksum error";
+                default: return "refused";
+            }
+        }
+
+        private static byte[] plc_string(string text)
+        {
+            var stream = new MemoryStream();
+            plc_put_string(new BinaryWriter(stream), text);
+            return stream.ToArray();
         }
 
         private static void plc_put_string(BinaryWriter writer, string text)

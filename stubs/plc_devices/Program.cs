@@ -206,7 +206,9 @@ namespace plc_devices
     class device
     {
         public const ushort MM_DISCOVER = 0xA000, MM_DEVICE_INFO = 0xA004, MM_CONFIG_WRITE = 0xA008,
-                            MM_TOPOLOGY = 0xA00C, MM_RESET = 0xA010;
+                            MM_TOPOLOGY = 0xA00C, MM_RESET = 0xA010, MM_FILE_LIST = 0xA014, MM_FILE_READ = 0xA018,
+                            MM_FILE_WRITE = 0xA01C, MM_FILE_DELETE = 0xA020;
+        const int BLOCK_SIZE = 1024;
 
         // Carriers in use on each link, and the bits that each modulation 1 to 8 puts on a carrier.
         const int CARRIERS = 3455;
@@ -221,6 +223,10 @@ namespace plc_devices
         string simage_version = "AV-1.0.0", bootloader_version = "BL-1.0.0";
         settings current, saved;
         DateTime boot = DateTime.Now;
+        readonly SortedDictionary<string, byte[]> files = new SortedDictionary<string, byte[]>(StringComparer.Ordinal);
+        // What a transfer in blocks has brought in so far, and where it goes.
+        MemoryStream upload;
+        string upload_target;
 
         public device(byte[] mac, int net, int tx_rate, int rx_rate, int agc_gain)
         {
@@ -234,6 +240,17 @@ namespace plc_devices
             saved = new settings { uhfid = "modem " + mac_text(mac).Substring(9), ahfid = "network " + net,
                                    role = Program.devices.Any(d => d.net == net) ? 0 : 1 };
             current = saved.copy();
+            files["inka.conf"] = text("[inka]\nmac = " + mac_text(mac) + "\nnetwork = " + net + "\n");
+            files["phy.conf"] = text("[phy]\ntx_rate = " + tx_rate + "\nrx_rate = " + rx_rate + "\nagc_gain = " + agc_gain + "\n");
+            files["cp.conf"] = text("[cp]\nrole = " + roles[saved.role] + "\n");
+            files["simage.conf"] = text("[simage]\nversion = " + simage_version + "\n");
+            files["hpav_eociot.conf"] = text("[hpav_eociot]\nsnid = " + net + "\n");
+            files["board.conf"] = text("[board]\nbootloader = " + bootloader_version + "\n");
+        }
+
+        static byte[] text(string s)
+        {
+            return Encoding.UTF8.GetBytes(s);
         }
 
         // The devices of this one's network, its CCO first.
@@ -275,6 +292,31 @@ namespace plc_devices
                 case MM_RESET:
                     reset();
                     return new writer().u8(0).done();
+                case MM_FILE_LIST:
+                    var list = new writer().u8(files.Count);
+                    foreach (var file in files)
+                    {
+                        list.str(file.Key).u32((uint)file.Value.Length);
+                    }
+                    return list.done();
+                case MM_FILE_READ:
+                {
+                    byte[] data;
+                    return files.TryGetValue(request.str(), out data) ? block_answer(data, request.u16()) : new writer().u8(1).done();
+                }
+                case MM_FILE_WRITE:
+                {
+                    string name = request.str();
+                    byte[] data;
+                    int status = take_block("file " + name, request, out data);
+                    if (data != null)
+                    {
+                        files[name] = data;
+                    }
+                    return new writer().u8(status).done();
+                }
+                case MM_FILE_DELETE:
+                    return new writer().u8(files.Remove(request.str()) ? 0 : 1).done();
                 default:
                     return null;
             }
@@ -327,6 +369,63 @@ namespace plc_devices
                 m++;
             }
             return m;
+        }
+
+        // One block of data read in blocks: status, block count, adler32 of the whole, length and the block.
+        static byte[] block_answer(byte[] data, int block)
+        {
+            int count = Math.Max(1, (data.Length + BLOCK_SIZE - 1) / BLOCK_SIZE);
+            if (block >= count)
+            {
+                return new writer().u8(3).done();
+            }
+            int length = Math.Max(0, Math.Min(BLOCK_SIZE, data.Length - block * BLOCK_SIZE));
+            return new writer().u8(0).u16(count).u32(adler32(data)).u16(length)
+                               .bytes(data.Skip(block * BLOCK_SIZE).Take(length).ToArray()).done();
+        }
+
+        // One block of data written in blocks: block, block count, adler32 of the whole, length and the
+        // block. When the last one is in and the whole's adler32 holds, whole is what was written.
+        // The status is 0 when taken, 2 when the sum does not hold, 3 for a block out of turn.
+        int take_block(string target, reader request, out byte[] whole)
+        {
+            int block = request.u16(), count = request.u16();
+            uint sum = request.u32();
+            byte[] data = request.bytes(request.u16());
+            whole = null;
+            if (block == 0)
+            {
+                upload = new MemoryStream();
+                upload_target = target;
+            }
+            else if (upload == null || upload_target != target || upload.Length != (long)block * BLOCK_SIZE)
+            {
+                return 3;
+            }
+            upload.Write(data, 0, data.Length);
+            if (block + 1 < count)
+            {
+                return 0;
+            }
+            byte[] all = upload.ToArray();
+            upload = null;
+            if (adler32(all) != sum)
+            {
+                return 2;
+            }
+            whole = all;
+            return 0;
+        }
+
+        static uint adler32(byte[] data)
+        {
+            uint a = 1, b = 0;
+            foreach (byte x in data)
+            {
+                a = (a + x) % 65521;
+                b = (b + a) % 65521;
+            }
+            return b << 16 | a;
         }
 
         // A restart: what was not saved to NVRAM is gone and the clock starts again.
