@@ -537,6 +537,116 @@ namespace gui
 
         #region  Upgrade Simage
 
+            private void button_get_device_version_Click(object sender, EventArgs e)
+            {
+                string mac = selected_device();
+                dataGridView_device_version.Rows.Clear();
+                if (radioButton_one_device.Checked && mac == null)
+                {
+                    upgrade_log("No device selected.");
+                    return;
+                }
+                var answers = plc_exchange(radioButton_all_device.Checked ? plc_broadcast : text_to_mac(mac), MM_DEVICE_INFO, new byte[0]);
+                foreach (var answer in answers.OrderBy(a => a.Key))
+                {
+                    // TEI, U_HFID and A_HFID come before the Simage version.
+                    int pos = 1;
+                    plc_get_string(answer.Value, ref pos);
+                    plc_get_string(answer.Value, ref pos);
+                    dataGridView_device_version.Rows.Add(dataGridView_device_version.Rows.Count + 1, answer.Key,
+                                                         plc_get_string(answer.Value, ref pos));
+                }
+                if (answers.Count == 0)
+                {
+                    upgrade_log("No device answered.");
+                }
+            }
+
+            private void upgrade_log(string line)
+            {
+                if (this.InvokeRequired)
+                {
+                    this.Invoke((MethodInvoker)delegate { upgrade_log(line); });
+                    return;
+                }
+                textBox_upgrade_log.AppendText(line + "\r\n");
+            }
+
+            /// <summary>
+            /// Asks for an image file and hands it, with the devices, to the upgrade worker.
+            /// </summary>
+            private void start_upgrade(OpenFileDialog dialog, Button button, BackgroundWorker worker, string[] macs)
+            {
+                if (macs.Length == 0 || macs[0] == null)
+                {
+                    upgrade_log("No device selected.");
+                    return;
+                }
+                if (!worker.IsBusy && dialog.ShowDialog() == DialogResult.OK)
+                {
+                    button.Enabled = false;
+                    worker.RunWorkerAsync(new[] { dialog.FileName }.Concat(macs).ToArray());
+                }
+            }
+
+            /// <summary>
+            /// Sends an image (kind 0: simage, 1: bootloader) to each device in turn, in blocks, reporting
+            /// progress against the progress bar's Maximum. An image starts with "SIMG" or "BOOT", its version
+            /// in 32 bytes of ASCII padded with zeros and the adler32 of the rest; the device checks the sum of
+            /// the transfer and of the image before it takes the version.
+            /// </summary>
+            private void upgrade_image(BackgroundWorker worker, string[] argument, byte kind)
+            {
+                byte[] image = File.ReadAllBytes(argument[0]);
+                string[] macs = argument.Skip(1).ToArray();
+                if (image.Length == 0)
+                {
+                    upgrade_log(argument[0] + " is empty: refused.");
+                    return;
+                }
+                string version = image.Length >= 40 ? Encoding.ASCII.GetString(image, 4, 32).TrimEnd('\0') : "";
+                upgrade_log(Path.GetFileName(argument[0]) + ": " + image.Length + " bytes, version " + version);
+                worker.ReportProgress(0);
+                for (int i = 0; i < macs.Length && !worker.CancellationPending; i++)
+                {
+                    upgrade_log("Sending to " + macs[i] + "...");
+                    int status = plc_write_blocks(macs[i], MM_IMAGE_WRITE, new[] { kind }, image, (block, count) =>
+                        worker.ReportProgress((i * count + block) * progressBar_upgrade_simage.Maximum / (macs.Length * count)));
+                    upgrade_log(macs[i] + ": " + (status == 0 ? "took version " + version : plc_status_text(status)));
+                }
+            }
+
+            private void button_upgrade_simage_Click(object sender, EventArgs e)
+            {
+                start_upgrade(openFileDialog_simage, button_upgrade_simage, backgroundWorker_upgrade_simage, new[] { selected_device() });
+            }
+
+            private void backgroundWorker_upgrade_simage_DoWork(object sender, DoWorkEventArgs e)
+            {
+                upgrade_image((BackgroundWorker)sender, (string[])e.Argument, 0);
+            }
+
+            private void button_upgrade_all_simage_Click(object sender, EventArgs e)
+            {
+                start_upgrade(openFileDialog_simage, button_upgrade_all_simage, backgroundWorker_upgrade_all_simage,
+                              comboBox_device_select.Items.Cast<string>().ToArray());
+            }
+
+            private void backgroundWorker_upgrade_all_simage_DoWork(object sender, DoWorkEventArgs e)
+            {
+                upgrade_image((BackgroundWorker)sender, (string[])e.Argument, 0);
+            }
+
+            private void button_upgrade_bootloader_Click(object sender, EventArgs e)
+            {
+                start_upgrade(openFileDialog_bootloader, button_upgrade_bootloader, backgroundWorker_upgrade_bootloader, new[] { selected_device() });
+            }
+
+            private void backgroundWorker_upgrade_bootloader_DoWork(object sender, DoWorkEventArgs e)
+            {
+                upgrade_image((BackgroundWorker)sender, (string[])e.Argument, 1);
+            }
+
             private void backgroundWorker_upgrade_simage_ProgressChanged(object sender, ProgressChangedEventArgs e)
             {
                 progressBar_upgrade_simage.Value = e.ProgressPercentage;
@@ -562,6 +672,36 @@ namespace gui
             private void backgroundWorker_upgrade_bootloader_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
             {
                 button_upgrade_bootloader.Enabled = true;
+            }
+
+        #endregion
+
+        #region  Get Device Time
+
+            private unsafe void button_get_device_time_Click(object sender, EventArgs e)
+            {
+                string mac = selected_device();
+                dataGridView_device_time.Rows.Clear();
+                if (radioButton_get_one_device_time.Checked && mac == null)
+                {
+                    textBox_status.Text = "No device selected.";
+                    return;
+                }
+                var answers = plc_exchange(radioButton_get_all_device_time.Checked ? plc_broadcast : text_to_mac(mac), MM_DEVICE_TIME, new byte[0]);
+                foreach (var answer in answers.OrderBy(a => a.Key))
+                {
+                    // TEI, then system time, auth times, online time and unauth time (u32 each).
+                    fixed (byte* p = answer.Value)
+                    {
+                        dataGridView_device_time.Rows.Add(dataGridView_device_time.Rows.Count + 1, p[0],
+                                                          DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), answer.Key,
+                                                          readU32(p + 1), readU32(p + 5), readU32(p + 9), readU32(p + 13));
+                    }
+                }
+                if (answers.Count == 0)
+                {
+                    textBox_status.Text = "No device answered.";
+                }
             }
 
         #endregion

@@ -25,6 +25,8 @@ namespace gui
         private const ushort MM_FILE_READ    = 0xA018;
         private const ushort MM_FILE_WRITE   = 0xA01C;
         private const ushort MM_FILE_DELETE  = 0xA020;
+        private const ushort MM_IMAGE_WRITE  = 0xA024;
+        private const ushort MM_DEVICE_TIME  = 0xA028;
 
         // Data longer than one frame goes in numbered blocks of this size.
         private const int PLC_BLOCK_SIZE        = 1024;

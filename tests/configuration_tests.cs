@@ -17,8 +17,9 @@ namespace tests
                 Assert.Equal("2", window.text(form, "textBox_select_tei"));
                 Assert.Equal("modem 01:00:02", window.text(form, "textBox_select_uhfid"));
                 Assert.Equal("network 1", window.text(form, "textBox_select_ahfid"));
-                Assert.Equal("AV-1.0.0", window.text(form, "textBox_select_simage"));
-                Assert.Equal("BL-1.0.0", window.text(form, "textBox_select_bootloader"));
+                // The firmware tests change the versions.
+                Assert.StartsWith("AV-", window.text(form, "textBox_select_simage"));
+                Assert.StartsWith("BL-", window.text(form, "textBox_select_bootloader"));
             }
         }
 

@@ -207,7 +207,8 @@ namespace plc_devices
     {
         public const ushort MM_DISCOVER = 0xA000, MM_DEVICE_INFO = 0xA004, MM_CONFIG_WRITE = 0xA008,
                             MM_TOPOLOGY = 0xA00C, MM_RESET = 0xA010, MM_FILE_LIST = 0xA014, MM_FILE_READ = 0xA018,
-                            MM_FILE_WRITE = 0xA01C, MM_FILE_DELETE = 0xA020;
+                            MM_FILE_WRITE = 0xA01C, MM_FILE_DELETE = 0xA020, MM_IMAGE_WRITE = 0xA024,
+                            MM_DEVICE_TIME = 0xA028;
         const int BLOCK_SIZE = 1024;
 
         // Carriers in use on each link, and the bits that each modulation 1 to 8 puts on a carrier.
@@ -317,6 +318,20 @@ namespace plc_devices
                 }
                 case MM_FILE_DELETE:
                     return new writer().u8(files.Remove(request.str()) ? 0 : 1).done();
+                case MM_IMAGE_WRITE:
+                {
+                    int kind = request.u8();
+                    byte[] image;
+                    int status = take_block("image " + kind, request, out image);
+                    return new writer().u8(image != null ? take_image(kind, image) : status).done();
+                }
+                case MM_DEVICE_TIME:
+                {
+                    // A STA joins its network a second after it starts; the CCO forms it at once.
+                    double up = (DateTime.Now - boot).TotalSeconds, unauthenticated = Math.Min(up, cco ? 0 : 1);
+                    return new writer().u8(tei).u32((uint)up).u32(up > unauthenticated || cco ? 1u : 0u)
+                                       .u32((uint)(up - unauthenticated)).u32((uint)unauthenticated).done();
+                }
                 default:
                     return null;
             }
@@ -414,6 +429,30 @@ namespace plc_devices
                 return 2;
             }
             whole = all;
+            return 0;
+        }
+
+        // An image is "SIMG" (simage, kind 0) or "BOOT" (bootloader, kind 1), its version in 32 bytes of
+        // ASCII padded with zeros, the adler32 of what follows (little-endian), then the image itself.
+        int take_image(int kind, byte[] image)
+        {
+            if (image.Length < 40 || Encoding.ASCII.GetString(image, 0, 4) != (kind == 0 ? "SIMG" : "BOOT"))
+            {
+                return 3;
+            }
+            if (adler32(image.Skip(40).ToArray()) != BitConverter.ToUInt32(image, 36))
+            {
+                return 2;
+            }
+            string version = Encoding.ASCII.GetString(image, 4, 32).TrimEnd('\0');
+            if (kind == 0)
+            {
+                simage_version = version;
+            }
+            else
+            {
+                bootloader_version = version;
+            }
             return 0;
         }
 
