@@ -564,12 +564,20 @@ namespace gui
 
             private void upgrade_log(string line)
             {
+                log_line(textBox_upgrade_log, line);
+            }
+
+            /// <summary>
+            /// Adds a line to a log box, from the UI thread or a worker.
+            /// </summary>
+            private void log_line(TextBox box, string line)
+            {
                 if (this.InvokeRequired)
                 {
-                    this.Invoke((MethodInvoker)delegate { upgrade_log(line); });
+                    this.Invoke((MethodInvoker)delegate { log_line(box, line); });
                     return;
                 }
-                textBox_upgrade_log.AppendText(line + "\r\n");
+                box.AppendText(line + "\r\n");
             }
 
             /// <summary>
@@ -702,6 +710,190 @@ namespace gui
                 {
                     textBox_status.Text = "No device answered.";
                 }
+            }
+
+        #endregion
+
+        #region  Debug Operation
+
+            private void debug_log(string line)
+            {
+                log_line(textBox_debug_log, line);
+            }
+
+            /// <summary>
+            /// The devices that a trace operation is for: the selected one, or all with "All device".
+            /// </summary>
+            private string[] trace_devices()
+            {
+                string[] macs = radioButton_delete_all.Checked ? comboBox_device_select.Items.Cast<string>().ToArray()
+                                                              : new[] { selected_device() }.Where(m => m != null).ToArray();
+                if (macs.Length == 0)
+                {
+                    debug_log("No device selected.");
+                }
+                return macs;
+            }
+
+            /// <summary>
+            /// Sends a request with no payload to the trace devices and logs each one's answer.
+            /// </summary>
+            private void trace_request(ushort mmtype, string what)
+            {
+                foreach (string mac in trace_devices())
+                {
+                    byte[] answer = plc_request(mac, mmtype, new byte[0]);
+                    debug_log(mac + ": " + what + " " + plc_status_text(answer == null ? -1 : answer[0]));
+                }
+            }
+
+            private void button_generate_trace_Click(object sender, EventArgs e)
+            {
+                trace_request(MM_TRACE_TRIGGER, "trace trigger");
+            }
+
+            private void button_delete_all_trace_Click(object sender, EventArgs e)
+            {
+                trace_request(MM_TRACE_DELETE, "trace delete");
+            }
+
+            private void button_save_all_trace_Click(object sender, EventArgs e)
+            {
+                string[] macs = trace_devices();
+                if (macs.Length > 0 && folderBrowserDialog_save_file.ShowDialog() == DialogResult.OK)
+                {
+                    this.button_save_all_trace.Enabled = false;
+                    this.backgroundWorker_save_all_trace.RunWorkerAsync(new[] { folderBrowserDialog_save_file.SelectedPath }.Concat(macs).ToArray());
+                }
+            }
+
+            private void backgroundWorker_save_all_trace_DoWork(object sender, DoWorkEventArgs e)
+            {
+                string[] argument = (string[])e.Argument;
+                foreach (string mac in argument.Skip(1))
+                {
+                    int status;
+                    byte[] dump = plc_read_blocks(mac, MM_TRACE_READ, new byte[0], out status);
+                    if (dump == null)
+                    {
+                        debug_log(mac + ": " + (status == 1 ? "no trace to save" : plc_status_text(status)));
+                        continue;
+                    }
+                    string path = Path.Combine(argument[0], mac.Replace(':', '-') + ".dump");
+                    File.WriteAllBytes(path, dump);
+                    debug_log(mac + ": trace saved to " + path);
+                }
+            }
+
+            private void button_get_trace_file_path_Click(object sender, EventArgs e)
+            {
+                if (openFileDialog_dump_file.ShowDialog() == DialogResult.OK)
+                {
+                    textBox_trace_file_path.Text = openFileDialog_dump_file.FileName;
+                }
+            }
+
+            private void button_get_unpack_file_path_Click(object sender, EventArgs e)
+            {
+                if (saveFileDialog_unpack_file.ShowDialog() == DialogResult.OK)
+                {
+                    textBox_unpack_file_path.Text = saveFileDialog_unpack_file.FileName;
+                }
+            }
+
+            /// <summary>
+            /// A trace dump is "TRCE", the record count (u32), the records and the update_adler32 of all before
+            /// it (u32). A record is its time in ms (u32), its event (u16), its data length (u16) and the data.
+            /// Each record becomes one line of the unpack file.
+            /// </summary>
+            private unsafe void button_unpack_dump_file_Click(object sender, EventArgs e)
+            {
+                string dump_path   = textBox_trace_file_path.Text;
+                string unpack_path = textBox_unpack_file_path.Text;
+                if (!File.Exists(dump_path) || unpack_path == "")
+                {
+                    debug_log("Choose a dump file and an unpack file first.");
+                    return;
+                }
+                byte[] dump = File.ReadAllBytes(dump_path);
+                var lines   = new List<string>();
+                fixed (byte* p = dump)
+                {
+                    if (dump.Length < 12 || Encoding.ASCII.GetString(dump, 0, 4) != "TRCE"
+                        || update_adler32(1, p, dump.Length - 4) != readU32(p + dump.Length - 4))
+                    {
+                        debug_log(dump_path + " is not a whole trace dump: refused.");
+                        return;
+                    }
+                    int pos = 8;
+                    for (uint i = 0; i < readU32(p + 4); i++)
+                    {
+                        if (pos + 8 > dump.Length - 4 || pos + 8 + readU16(p + pos + 6) > dump.Length - 4)
+                        {
+                            debug_log(dump_path + " ends inside a record: refused.");
+                            return;
+                        }
+                        int length = (int)readU16(p + pos + 6);
+                        lines.Add(string.Format("{0,10:F3} s  event 0x{1:X4}  data {2}", readU32(p + pos) / 1000.0,
+                                                readU16(p + pos + 4), BitConverter.ToString(dump, pos + 8, length).Replace('-', ' ')));
+                        pos += 8 + length;
+                    }
+                }
+                File.WriteAllLines(unpack_path, lines);
+                debug_log(lines.Count + " records unpacked to " + unpack_path);
+            }
+
+            private void button_set_siniffer_Click(object sender, EventArgs e)
+            {
+                string mac    = selected_device();
+                byte[] target = text_to_mac(textBox_siniffer_mac.Text);
+                if (mac == null || target == null)
+                {
+                    debug_log(mac == null ? "No device selected." : "Malformed sniffer MAC: " + textBox_siniffer_mac.Text);
+                    return;
+                }
+                byte[] answer = plc_request(mac, MM_SNIFFER_SET, new[] { (byte)(radioButton_siniffer_enable.Checked ? 1 : 0) }.Concat(target).ToArray());
+                debug_log(mac + ": sniffer " + (radioButton_siniffer_enable.Checked ? "enable " : "disable ") + mac_to_text(target) + " "
+                          + plc_status_text(answer == null ? -1 : answer[0]));
+            }
+
+            private void button_dsp_record_set_Click(object sender, EventArgs e)
+            {
+                string mac    = selected_device();
+                byte[] remote = text_to_mac(comboBox_dsprec_remote_mac.Text);
+                int state, type, interval;
+                if (mac == null || remote == null)
+                {
+                    debug_log(mac == null ? "No device selected." : "Malformed remote MAC: " + comboBox_dsprec_remote_mac.Text);
+                    return;
+                }
+                if (!int.TryParse(comboBox_dsp_record_state.Text, out state) || !int.TryParse(comboBox_dsp_record_type.Text, out type)
+                    || !int.TryParse(comboBox_dsp_record_interval_id.Text, out interval))
+                {
+                    debug_log("Choose the DSP record's state, type and interval ID.");
+                    return;
+                }
+                this.button_dsp_record_set.Enabled = false;
+                this.backgroundWorker_dsp_record_set.RunWorkerAsync(new object[] { mac, remote.Concat(new[] { (byte)state, (byte)type, (byte)interval }).ToArray() });
+            }
+
+            private void backgroundWorker_dsp_record_set_DoWork(object sender, DoWorkEventArgs e)
+            {
+                object[] argument = (object[])e.Argument;
+                byte[] answer     = plc_request((string)argument[0], MM_DSP_RECORD, (byte[])argument[1]);
+                debug_log(argument[0] + ": DSP record " + plc_status_text(answer == null ? -1 : answer[0]));
+            }
+
+            private void button_set_stand_bye_Click(object sender, EventArgs e)
+            {
+                byte[] mac = text_to_mac(textBox_test_mac.Text);
+                if (mac == null)
+                {
+                    debug_log("Malformed MAC: " + textBox_test_mac.Text);
+                    return;
+                }
+                byte[] answer = plc_request(mac_to_text(mac), MM_STANDBY, new byte[0]);
+                debug_log(mac_to_text(mac) + ": standby " + plc_status_text(answer == null ? -1 : answer[0]));
             }
 
         #endregion

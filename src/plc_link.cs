@@ -27,6 +27,12 @@ namespace gui
         private const ushort MM_FILE_DELETE  = 0xA020;
         private const ushort MM_IMAGE_WRITE  = 0xA024;
         private const ushort MM_DEVICE_TIME  = 0xA028;
+        private const ushort MM_TRACE_TRIGGER = 0xA02C;
+        private const ushort MM_TRACE_READ   = 0xA030;
+        private const ushort MM_TRACE_DELETE = 0xA034;
+        private const ushort MM_SNIFFER_SET  = 0xA038;
+        private const ushort MM_DSP_RECORD   = 0xA03C;
+        private const ushort MM_STANDBY      = 0xA040;
 
         // Data longer than one frame goes in numbered blocks of this size.
         private const int PLC_BLOCK_SIZE        = 1024;

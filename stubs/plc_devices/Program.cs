@@ -208,7 +208,9 @@ namespace plc_devices
         public const ushort MM_DISCOVER = 0xA000, MM_DEVICE_INFO = 0xA004, MM_CONFIG_WRITE = 0xA008,
                             MM_TOPOLOGY = 0xA00C, MM_RESET = 0xA010, MM_FILE_LIST = 0xA014, MM_FILE_READ = 0xA018,
                             MM_FILE_WRITE = 0xA01C, MM_FILE_DELETE = 0xA020, MM_IMAGE_WRITE = 0xA024,
-                            MM_DEVICE_TIME = 0xA028;
+                            MM_DEVICE_TIME = 0xA028, MM_TRACE_TRIGGER = 0xA02C, MM_TRACE_READ = 0xA030,
+                            MM_TRACE_DELETE = 0xA034, MM_SNIFFER_SET = 0xA038, MM_DSP_RECORD = 0xA03C,
+                            MM_STANDBY = 0xA040;
         const int BLOCK_SIZE = 1024;
 
         // Carriers in use on each link, and the bits that each modulation 1 to 8 puts on a carrier.
@@ -224,6 +226,12 @@ namespace plc_devices
         string simage_version = "AV-1.0.0", bootloader_version = "BL-1.0.0";
         settings current, saved;
         DateTime boot = DateTime.Now;
+        // The requests handled since the start: when (ms), which MMTYPE and from whom.
+        readonly List<Tuple<uint, ushort, byte[]>> events = new List<Tuple<uint, ushort, byte[]>>();
+        byte[] trace;
+        bool standby, sniffer;
+        byte[] sniffer_mac = new byte[6], dsp_remote = new byte[6];
+        int dsp_state, dsp_type, dsp_interval;
         readonly SortedDictionary<string, byte[]> files = new SortedDictionary<string, byte[]>(StringComparer.Ordinal);
         // What a transfer in blocks has brought in so far, and where it goes.
         MemoryStream upload;
@@ -279,6 +287,11 @@ namespace plc_devices
 
         public byte[] answer(ushort mmtype, reader request, byte[] requester)
         {
+            events.Add(Tuple.Create((uint)(DateTime.Now - boot).TotalMilliseconds, mmtype, requester));
+            if (events.Count > 200)
+            {
+                events.RemoveAt(0);
+            }
             switch (mmtype)
             {
                 case MM_DISCOVER:
@@ -325,6 +338,35 @@ namespace plc_devices
                     int status = take_block("image " + kind, request, out image);
                     return new writer().u8(image != null ? take_image(kind, image) : status).done();
                 }
+                case MM_TRACE_TRIGGER:
+                    trace = trace_dump();
+                    return new writer().u8(0).done();
+                case MM_TRACE_READ:
+                    return trace != null ? block_answer(trace, request.u16()) : new writer().u8(1).done();
+                case MM_TRACE_DELETE:
+                    trace = null;
+                    return new writer().u8(0).done();
+                case MM_SNIFFER_SET:
+                    sniffer = request.u8() == 1;
+                    sniffer_mac = request.bytes(6);
+                    return new writer().u8(0).done();
+                case MM_DSP_RECORD:
+                {
+                    byte[] remote = request.bytes(6);
+                    int state = request.u8(), type = request.u8(), interval = request.u8();
+                    if (state > 1 || type > 3 || interval > 4)
+                    {
+                        return new writer().u8(3).done();
+                    }
+                    dsp_remote = remote;
+                    dsp_state = state;
+                    dsp_type = type;
+                    dsp_interval = interval;
+                    return new writer().u8(0).done();
+                }
+                case MM_STANDBY:
+                    standby = true;
+                    return new writer().u8(0).done();
                 case MM_DEVICE_TIME:
                 {
                     // A STA joins its network a second after it starts; the CCO forms it at once.
@@ -467,11 +509,28 @@ namespace plc_devices
             return b << 16 | a;
         }
 
-        // A restart: what was not saved to NVRAM is gone and the clock starts again.
+        // The trace dump: "TRCE", the record count (u32), the records, then the adler32 of all before it.
+        // A record is its time in ms since the start (u32), its event, the MMTYPE of the request handled
+        // (u16), the length of its data (u16) and the data, the requester's MAC.
+        byte[] trace_dump()
+        {
+            var w = new writer().bytes(Encoding.ASCII.GetBytes("TRCE")).u32((uint)events.Count);
+            foreach (var e in events)
+            {
+                w.u32(e.Item1).u16(e.Item2).u16(e.Item3.Length).bytes(e.Item3);
+            }
+            byte[] dump = w.done();
+            return new writer().bytes(dump).u32(adler32(dump)).done();
+        }
+
+        // A restart: what was not saved to NVRAM or flash is gone and the clock starts again.
         void reset()
         {
             current = saved.copy();
             boot = DateTime.Now;
+            events.Clear();
+            standby = sniffer = false;
+            dsp_state = 0;
         }
 
         public static byte[] parse_mac(string text)
