@@ -6,6 +6,7 @@ using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using System.IO.Ports;
 using Microsoft.Win32;
@@ -984,6 +985,86 @@ namespace gui
         }
 
         #region Network Speed
+
+            private void button_rps_refresh_Click(object sender, EventArgs e)
+            {
+                string mac    = selected_device();
+                string[] macs = checkBox_rpc_read_all_device.Checked ? comboBox_device_select.Items.Cast<string>().ToArray()
+                                : new[] { mac }.Where(m => m != null).ToArray();
+                int times, interval;
+                string file = null;
+                if (macs.Length == 0)
+                {
+                    label_rpc_op_status.Text = "No device selected.";
+                    return;
+                }
+                if (comboBox_rpc_cmd.Text.Trim() == "" || !int.TryParse(textBox_rpc_read_times.Text, out times)
+                    || !int.TryParse(textBox_time_interval.Text, out interval))
+                {
+                    label_rpc_op_status.Text = "Give a Rpc CMD, Times and Interval Time.";
+                    return;
+                }
+                if (checkBox_write_into_file.Checked)
+                {
+                    if (saveFileDialog_rpc_read.ShowDialog() != DialogResult.OK)
+                    {
+                        return;
+                    }
+                    file = saveFileDialog_rpc_read.FileName;
+                }
+                if (!backgroundWorker_rpc_refresh.IsBusy)
+                {
+                    this.button_rps_refresh.Enabled      = false;
+                    this.button_rpc_refresh_stop.Enabled = true;
+                    label_rpc_op_status.Text             = "Reading...";
+                    backgroundWorker_rpc_refresh.RunWorkerAsync(new object[] { comboBox_rpc_cmd.Text.Trim(), times, interval, macs,
+                                                                               checkBox_clean_every_time.Checked, file });
+                }
+            }
+
+            /// <summary>
+            /// Sends the command to each device Times times (0: until stopped), Interval Time seconds apart, and
+            /// shows each answer with its device and time.
+            /// </summary>
+            private void backgroundWorker_rpc_refresh_DoWork(object sender, DoWorkEventArgs e)
+            {
+                var worker        = (BackgroundWorker)sender;
+                object[] argument = (object[])e.Argument;
+                string command    = (string)argument[0];
+                int times         = (int)argument[1];
+                int interval      = (int)argument[2];
+                string file       = (string)argument[5];
+
+                for (int round = 1; (times == 0 || round <= times) && !worker.CancellationPending; round++)
+                {
+                    var text = new StringBuilder();
+                    foreach (string mac in (string[])argument[3])
+                    {
+                        int status;
+                        byte[] answer = plc_read_blocks(mac, MM_RPC, plc_string(command), out status);
+                        text.Append("[" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "] " + mac + " " + command + "\r\n");
+                        text.Append((answer != null ? Encoding.UTF8.GetString(answer) : plc_status_text(status) + "\n").Replace("\n", "\r\n"));
+                    }
+                    if (file != null)
+                    {
+                        File.AppendAllText(file, text.ToString());
+                    }
+                    this.Invoke((MethodInvoker)delegate
+                    {
+                        if ((bool)argument[4])
+                        {
+                            textBox_rpc_display.Clear();
+                        }
+                        textBox_rpc_display.AppendText(text.ToString());
+                        textBox_refresh_times.Text = round.ToString();
+                    });
+                    for (int waited = 0; waited < interval * 10 && round != times && !worker.CancellationPending; waited++)
+                    {
+                        Thread.Sleep(100);
+                    }
+                }
+                this.Invoke((MethodInvoker)delegate { label_rpc_op_status.Text = worker.CancellationPending ? "Stopped." : "Done."; });
+            }
 
             private void backgroundWorker_rpc_refresh_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
             {

@@ -1,7 +1,5 @@
 namespace gui { public partial class Form1 {
 void backgroundWorker_burn_mac_DoWork(object s, System.ComponentModel.DoWorkEventArgs e){}
 void backgroundWorker_product_test_DoWork(object s, System.ComponentModel.DoWorkEventArgs e){}
-void backgroundWorker_rpc_refresh_DoWork(object s, System.ComponentModel.DoWorkEventArgs e){}
 void button_burn_mac_Click(object s, System.EventArgs e){}
-void button_rps_refresh_Click(object s, System.EventArgs e){}
 } }

@@ -94,6 +94,7 @@ namespace tests
                 window.set(form, "textBox_siniffer_mac", "00-11-22-33-44-5a");
                 window.click(form, "button_set_siniffer");
                 Assert.Equal(mac + ": sniffer enable 00:11:22:33:44:5A done", last_line(form));
+                Assert.Contains("sniffer: enabled 00:11:22:33:44:5A", window.rpc(form, mac, "sys stat"));
             }
         }
 
@@ -112,6 +113,7 @@ namespace tests
                 window.get<ComboBox>(form, "comboBox_dsp_record_interval_id").SelectedItem = "4";
                 window.click(form, "button_dsp_record_set");
                 Assert.Equal(stand_in.macs[1] + ": DSP record done", last_line(form));
+                Assert.Contains("dsp record: state 1 type 2 interval 4 remote " + stand_in.macs[0], window.rpc(form, stand_in.macs[1], "phy stat"));
             }
         }
 
@@ -127,6 +129,7 @@ namespace tests
                 window.set(form, "textBox_test_mac", stand_in.macs[4]);
                 window.click(form, "button_set_stand_bye");
                 Assert.Equal(stand_in.macs[4] + ": standby done", last_line(form));
+                Assert.Contains("standby: on", window.rpc(form, stand_in.macs[4], "sys stat"));
 
                 window.set(form, "textBox_test_mac", "02:00:00:00:00:99");
                 window.click(form, "button_set_stand_bye");

@@ -103,9 +103,9 @@ namespace tests
         }
 
         /// <summary>
-        /// Shows the tab that holds the button, clicks it, then waits until it is enabled again.
+        /// Shows the tab that holds the button and clicks it.
         /// </summary>
-        public static void click(Form form, string name)
+        public static Button press(Form form, string name)
         {
             var button = get<Button>(form, name);
             for (Control c = button; c != null; c = c.Parent)
@@ -118,6 +118,15 @@ namespace tests
             pump();
             button.PerformClick();
             pump();
+            return button;
+        }
+
+        /// <summary>
+        /// Clicks the button, then waits until it is enabled again.
+        /// </summary>
+        public static void click(Form form, string name)
+        {
+            var button = press(form, name);
             wait(() => button.Enabled);
         }
 
@@ -147,6 +156,15 @@ namespace tests
                 Thread.Sleep(10);
             }
             while (clock.ElapsedMilliseconds < ms);
+        }
+
+        /// <summary>
+        /// A device's answer to an RPC command, read once as Refresh does (J27).
+        /// </summary>
+        public static string rpc(Form form, string mac, string command)
+        {
+            run_worker(form, "backgroundWorker_rpc_refresh", new object[] { command, 1, 0, new[] { mac }, true, null });
+            return text(form, "textBox_rpc_display");
         }
 
         /// <summary>

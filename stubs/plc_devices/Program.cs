@@ -210,7 +210,19 @@ namespace plc_devices
                             MM_FILE_WRITE = 0xA01C, MM_FILE_DELETE = 0xA020, MM_IMAGE_WRITE = 0xA024,
                             MM_DEVICE_TIME = 0xA028, MM_TRACE_TRIGGER = 0xA02C, MM_TRACE_READ = 0xA030,
                             MM_TRACE_DELETE = 0xA034, MM_SNIFFER_SET = 0xA038, MM_DSP_RECORD = 0xA03C,
-                            MM_STANDBY = 0xA040;
+                            MM_STANDBY = 0xA040, MM_RPC = 0xA044;
+        // Each request's module (for real_time_log) and name.
+        static readonly Dictionary<ushort, string> requests = new Dictionary<ushort, string>
+        {
+            { MM_DISCOVER, "cp discover" }, { MM_DEVICE_INFO, "cp device_info" }, { MM_CONFIG_WRITE, "cp config_write" },
+            { MM_TOPOLOGY, "phy topology" }, { MM_RESET, "cp reset" }, { MM_FILE_LIST, "transport file_list" },
+            { MM_FILE_READ, "transport file_read" }, { MM_FILE_WRITE, "transport file_write" },
+            { MM_FILE_DELETE, "transport file_delete" }, { MM_IMAGE_WRITE, "bsu image_write" }, { MM_DEVICE_TIME, "cp device_time" },
+            { MM_TRACE_TRIGGER, "ca trace_trigger" }, { MM_TRACE_READ, "ca trace_read" }, { MM_TRACE_DELETE, "ca trace_delete" },
+            { MM_SNIFFER_SET, "ca sniffer_set" }, { MM_DSP_RECORD, "phy dsp_record" }, { MM_STANDBY, "cp standby" },
+            { MM_RPC, "rpc rpc" },
+        };
+        static readonly string[] stat_commands = { "sys stat", "cp stat", "rea stat", "phy stat", "igmp stat", "pbproc stat", "efp stat croe True" };
         const int BLOCK_SIZE = 1024;
 
         // Carriers in use on each link, and the bits that each modulation 1 to 8 puts on a carrier.
@@ -232,6 +244,10 @@ namespace plc_devices
         bool standby, sniffer;
         byte[] sniffer_mac = new byte[6], dsp_remote = new byte[6];
         int dsp_state, dsp_type, dsp_interval;
+        // Counters since the start: frames in and out, blocks in and out, and what the reassembly refused.
+        int frames_in, frames_out, blocks_in, blocks_out, checksum_errors, out_of_turn;
+        // An RPC answer as its first block was read, for the blocks that follow.
+        byte[] rpc_answer;
         readonly SortedDictionary<string, byte[]> files = new SortedDictionary<string, byte[]>(StringComparer.Ordinal);
         // What a transfer in blocks has brought in so far, and where it goes.
         MemoryStream upload;
@@ -292,6 +308,14 @@ namespace plc_devices
             {
                 events.RemoveAt(0);
             }
+            frames_in++;
+            byte[] payload = handle(mmtype, request);
+            frames_out += payload != null ? 1 : 0;
+            return payload;
+        }
+
+        byte[] handle(ushort mmtype, reader request)
+        {
             switch (mmtype)
             {
                 case MM_DISCOVER:
@@ -367,6 +391,16 @@ namespace plc_devices
                 case MM_STANDBY:
                     standby = true;
                     return new writer().u8(0).done();
+                case MM_RPC:
+                {
+                    string command = request.str();
+                    int block = request.u16();
+                    if (block == 0)
+                    {
+                        rpc_answer = text(rpc(command));
+                    }
+                    return block_answer(rpc_answer, block);
+                }
                 case MM_DEVICE_TIME:
                 {
                     // A STA joins its network a second after it starts; the CCO forms it at once.
@@ -429,7 +463,7 @@ namespace plc_devices
         }
 
         // One block of data read in blocks: status, block count, adler32 of the whole, length and the block.
-        static byte[] block_answer(byte[] data, int block)
+        byte[] block_answer(byte[] data, int block)
         {
             int count = Math.Max(1, (data.Length + BLOCK_SIZE - 1) / BLOCK_SIZE);
             if (block >= count)
@@ -437,6 +471,7 @@ namespace plc_devices
                 return new writer().u8(3).done();
             }
             int length = Math.Max(0, Math.Min(BLOCK_SIZE, data.Length - block * BLOCK_SIZE));
+            blocks_out++;
             return new writer().u8(0).u16(count).u32(adler32(data)).u16(length)
                                .bytes(data.Skip(block * BLOCK_SIZE).Take(length).ToArray()).done();
         }
@@ -457,8 +492,10 @@ namespace plc_devices
             }
             else if (upload == null || upload_target != target || upload.Length != (long)block * BLOCK_SIZE)
             {
+                out_of_turn++;
                 return 3;
             }
+            blocks_in++;
             upload.Write(data, 0, data.Length);
             if (block + 1 < count)
             {
@@ -468,6 +505,7 @@ namespace plc_devices
             upload = null;
             if (adler32(all) != sum)
             {
+                checksum_errors++;
                 return 2;
             }
             whole = all;
@@ -509,6 +547,69 @@ namespace plc_devices
             return b << 16 | a;
         }
 
+        // The text that an RPC command gives, from this device's state.
+        string rpc(string command)
+        {
+            var t = new StringBuilder();
+            string[] word = command.Trim().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            switch (command.Trim())
+            {
+                case "sys stat":
+                    t.AppendFormat("role: {0} (setting {1})\n", cco ? "cco" : "sta", roles[current.role]);
+                    t.AppendFormat("simage: {0}\nbootloader: {1}\n", simage_version, bootloader_version);
+                    t.AppendFormat("uptime: {0} s\nstandby: {1}\n", (int)(DateTime.Now - boot).TotalSeconds, standby ? "on" : "off");
+                    t.AppendFormat("sniffer: {0}\n", sniffer ? "enabled " + mac_text(sniffer_mac) : "disabled");
+                    break;
+                case "cp stat":
+                    foreach (var count in events.GroupBy(e => e.Item2).OrderBy(g => g.Key))
+                    {
+                        t.AppendFormat("{0}: {1}\n", requests[count.Key].Split(' ')[1], count.Count());
+                    }
+                    break;
+                case "rea stat":
+                    t.AppendFormat("blocks reassembled: {0}\nchecksum errors: {1}\nout of turn: {2}\n", blocks_in, checksum_errors, out_of_turn);
+                    break;
+                case "phy stat":
+                    foreach (device d in network.Where(d => d != this))
+                    {
+                        t.AppendFormat("link {0}: tx {1} Mbps, rx {2} Mbps\n", mac_text(d.mac), Math.Min(tx_rate, d.rx_rate), Math.Min(d.tx_rate, rx_rate));
+                    }
+                    t.AppendFormat("agc gain: {0} dB\n", agc_gain);
+                    t.AppendFormat("dsp record: state {0} type {1} interval {2} remote {3}\n", dsp_state, dsp_type, dsp_interval, mac_text(dsp_remote));
+                    break;
+                case "igmp stat":
+                    t.Append("groups: 0\nreports: 0\n");
+                    break;
+                case "pbproc stat":
+                    t.AppendFormat("blocks in: {0}\nblocks out: {1}\n", blocks_in, blocks_out);
+                    break;
+                case "efp stat croe True":
+                    t.AppendFormat("frames in: {0}\nframes out: {1}\n", frames_in, frames_out);
+                    break;
+                case "read_all_rpc":
+                    foreach (string stat in stat_commands)
+                    {
+                        t.Append("== " + stat + " ==\n" + rpc(stat));
+                    }
+                    break;
+                default:
+                    if (word.Length == 0 || word[0] != "real_time_log" || word.Length > 2)
+                    {
+                        return "unknown command: " + command + "\n";
+                    }
+                    foreach (var e in events.Where(e => word.Length == 1 || requests[e.Item2].Split(' ')[0] == word[1]))
+                    {
+                        t.AppendFormat("[{0,10:F3}] {1} from {2}\n", e.Item1 / 1000.0, requests[e.Item2], mac_text(e.Item3));
+                    }
+                    if (t.Length == 0)
+                    {
+                        t.Append("no log lines\n");
+                    }
+                    break;
+            }
+            return t.ToString();
+        }
+
         // The trace dump: "TRCE", the record count (u32), the records, then the adler32 of all before it.
         // A record is its time in ms since the start (u32), its event, the MMTYPE of the request handled
         // (u16), the length of its data (u16) and the data, the requester's MAC.
@@ -531,6 +632,7 @@ namespace plc_devices
             events.Clear();
             standby = sniffer = false;
             dsp_state = 0;
+            frames_in = frames_out = blocks_in = blocks_out = checksum_errors = out_of_turn = 0;
         }
 
         public static byte[] parse_mac(string text)
