@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Net.NetworkInformation;
 using System.Security.Cryptography;
 using System.Text;
 using System.Threading;
@@ -906,6 +907,45 @@ namespace gui
                 textBox_burn_mac_log.Clear();
             }
 
+            private void button_burn_mac_Click(object sender, EventArgs e)
+            {
+                string mac  = selected_device();
+                byte[] burn = text_to_mac(textBox_burncurrnmac.Text);
+                int step;
+                if (burn == null || !int.TryParse(textBox_macstep.Text, out step) || step < 0 || step > 9 || mac == null)
+                {
+                    log_line(textBox_burn_mac_log, burn == null ? "Malformed MAC: " + textBox_burncurrnmac.Text
+                                                   : mac != null ? "The step must be 0 to 9: " + textBox_macstep.Text : "No device selected.");
+                    return;
+                }
+                this.button_burn_mac.Enabled = false;
+                this.backgroundWorker_burn_mac.RunWorkerAsync(new object[] { mac, burn, step });
+            }
+
+            private void backgroundWorker_burn_mac_DoWork(object sender, DoWorkEventArgs e)
+            {
+                object[] argument = (object[])e.Argument;
+                string mac  = (string)argument[0];
+                byte[] burn = (byte[])argument[1];
+                log_line(textBox_burn_mac_log, "Writing " + mac_to_text(burn) + " into " + mac + "...");
+                byte[] answer = plc_request(mac, MM_MAC_WRITE, burn);
+                bool done     = answer != null && answer[0] == 0;
+                // The next MAC is this one plus the step, as a 48-bit number.
+                ulong next    = burn.Aggregate(0UL, (value, b) => value << 8 | b) + (ulong)(int)argument[2];
+
+                this.Invoke((MethodInvoker)delegate
+                {
+                    label_connect.Text      = answer != null ? "Connected" : "Disconnected";
+                    label_connect.ForeColor = answer != null ? Color.Green : Color.Red;
+                    label_state.Text        = "Status: " + (done ? "Success" : "Fail");
+                    log_line(textBox_burn_mac_log, mac + ": MAC write " + plc_status_text(answer == null ? -1 : answer[0]));
+                    if (done)
+                    {
+                        textBox_burncurrnmac.Text = mac_to_text(Enumerable.Range(0, 6).Select(i => (byte)(next >> (40 - 8 * i))).ToArray());
+                    }
+                });
+            }
+
             private void backgroundWorker_upgrade_all_simage_ProgressChanged(object sender, ProgressChangedEventArgs e)
             {
                 progressBar_upgrade_simage.Value = e.ProgressPercentage;
@@ -1227,10 +1267,70 @@ namespace gui
             if (backgroundWorker_product_test.IsBusy != flag)
             {
                 this.button_product_test.Enabled = false;
-                this.backgroundWorker_product_test.RunWorkerAsync();
+                this.backgroundWorker_product_test.RunWorkerAsync(new[] { selected_device(), textBox_dest_ip.Text, textBox_ping_num.Text,
+                                                                          textBox_tx.Text, textBox_rx.Text, textBox_agc_gain.Text });
             }  
            
         }
+        /// <summary>
+        /// Pings Dest IP Ping Num times, then reads the selected device's first link (the J7 request): the
+        /// ping passes when every ping is answered, the rates when they reach their thresholds and the AGC
+        /// gain when it stays at or under its own.
+        /// </summary>
+        private void backgroundWorker_product_test_DoWork(object sender, DoWorkEventArgs e)
+        {
+            string[] argument = (string[])e.Argument;
+            int count, tx, rx, agc_gain;
+            if (argument[0] == null || !int.TryParse(argument[2], out count) || !int.TryParse(argument[3], out tx)
+                || !int.TryParse(argument[4], out rx) || !int.TryParse(argument[5], out agc_gain))
+            {
+                string mistake = argument[0] == null ? "No device selected." : "Ping Num and the thresholds must be numbers.";
+                this.Invoke((MethodInvoker)delegate { label_link_status.Text = mistake; });
+                return;
+            }
+            int replies = 0;
+            using (var ping = new Ping())
+            {
+                for (int i = 0; i < count; i++)
+                {
+                    try
+                    {
+                        replies += ping.Send(argument[1], 1000).Status == IPStatus.Success ? 1 : 0;
+                    }
+                    catch (PingException)
+                    {
+                    }
+                    catch (System.Net.Sockets.SocketException)
+                    {
+                        // Mono's Ping gives this one for a name that does not resolve.
+                    }
+                }
+            }
+            byte[] answer = plc_request(argument[0], MM_TOPOLOGY, new byte[0]);
+            var link      = answer != null ? topology_stations(answer).FirstOrDefault() : null;
+
+            this.Invoke((MethodInvoker)delegate
+            {
+                label_link_status.Text = replies + " of " + count + " pings answered" + (link == null ? "; " + argument[0] + " gave no link" : "");
+                show_test_result(label_ping_test_status, count > 0 && replies == count);
+                show_test_result(label_tx_status, link != null && link.tx >= tx);
+                show_test_result(label_rx_status, link != null && link.rx >= rx);
+                show_test_result(label_agc_gain_status, link != null && link.agc_gain <= agc_gain);
+                if (link != null)
+                {
+                    textBox_tx_get.Text       = link.tx.ToString();
+                    textBox_rx_get.Text       = link.rx.ToString();
+                    textBox_gac_gain_get.Text = link.agc_gain.ToString();
+                }
+            });
+        }
+
+        private static void show_test_result(Label label, bool pass)
+        {
+            label.Text      = pass ? "Pass" : "Fail";
+            label.ForeColor = pass ? Color.Green : Color.Red;
+        }
+
         private void backgroundWorker_product_test_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             button_product_test.Enabled = true;

@@ -34,6 +34,7 @@ namespace gui
         private const ushort MM_DSP_RECORD   = 0xA03C;
         private const ushort MM_STANDBY      = 0xA040;
         private const ushort MM_RPC          = 0xA044;
+        private const ushort MM_MAC_WRITE    = 0xA048;
 
         // Data longer than one frame goes in numbered blocks of this size.
         private const int PLC_BLOCK_SIZE        = 1024;

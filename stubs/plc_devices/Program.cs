@@ -210,7 +210,7 @@ namespace plc_devices
                             MM_FILE_WRITE = 0xA01C, MM_FILE_DELETE = 0xA020, MM_IMAGE_WRITE = 0xA024,
                             MM_DEVICE_TIME = 0xA028, MM_TRACE_TRIGGER = 0xA02C, MM_TRACE_READ = 0xA030,
                             MM_TRACE_DELETE = 0xA034, MM_SNIFFER_SET = 0xA038, MM_DSP_RECORD = 0xA03C,
-                            MM_STANDBY = 0xA040, MM_RPC = 0xA044;
+                            MM_STANDBY = 0xA040, MM_RPC = 0xA044, MM_MAC_WRITE = 0xA048;
         // Each request's module (for real_time_log) and name.
         static readonly Dictionary<ushort, string> requests = new Dictionary<ushort, string>
         {
@@ -220,7 +220,7 @@ namespace plc_devices
             { MM_FILE_DELETE, "transport file_delete" }, { MM_IMAGE_WRITE, "bsu image_write" }, { MM_DEVICE_TIME, "cp device_time" },
             { MM_TRACE_TRIGGER, "ca trace_trigger" }, { MM_TRACE_READ, "ca trace_read" }, { MM_TRACE_DELETE, "ca trace_delete" },
             { MM_SNIFFER_SET, "ca sniffer_set" }, { MM_DSP_RECORD, "phy dsp_record" }, { MM_STANDBY, "cp standby" },
-            { MM_RPC, "rpc rpc" },
+            { MM_RPC, "rpc rpc" }, { MM_MAC_WRITE, "cp mac_write" },
         };
         static readonly string[] stat_commands = { "sys stat", "cp stat", "rea stat", "phy stat", "igmp stat", "pbproc stat", "efp stat croe True" };
         const int BLOCK_SIZE = 1024;
@@ -391,6 +391,17 @@ namespace plc_devices
                 case MM_STANDBY:
                     standby = true;
                     return new writer().u8(0).done();
+                case MM_MAC_WRITE:
+                {
+                    // Kept in flash: the device answers under its new MAC from now on. A group MAC is refused.
+                    byte[] burned = request.bytes(6);
+                    if ((burned[0] & 1) != 0)
+                    {
+                        return new writer().u8(3).done();
+                    }
+                    mac = burned;
+                    return new writer().u8(0).done();
+                }
                 case MM_RPC:
                 {
                     string command = request.str();
