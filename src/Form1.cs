@@ -61,7 +61,7 @@ namespace gui
                 {
                     plc_open(capture_devices[comboBox_if.SelectedIndex]);
                 }
-                catch (Exception ex)
+                catch (SharpPcap.PcapException ex)
                 {
                     textBox_status.Text = "cannot open: " + ex.Message;
                     return;

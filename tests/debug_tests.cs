@@ -15,17 +15,10 @@ namespace tests
             return window.text(form, "textBox_debug_log").TrimEnd().Split('\n').Last().TrimEnd('\r');
         }
 
-        static string temporary_folder()
-        {
-            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(folder);
-            return folder;
-        }
-
         [Fact]
         public void a_triggered_trace_is_saved_as_a_dump_and_deleted()
         {
-            string mac = stand_in.macs[0], folder = temporary_folder();
+            string mac = stand_in.macs[0], folder = window.temporary_folder();
             string dump = Path.Combine(folder, mac.Replace(':', '-') + ".dump");
             using (var form = window.open(mac))
             {
@@ -51,7 +44,7 @@ namespace tests
         [Fact]
         public void unpack_turns_a_saved_dump_into_lines_and_refuses_a_damaged_one()
         {
-            string mac = stand_in.macs[3], folder = temporary_folder();
+            string mac = stand_in.macs[3], folder = window.temporary_folder();
             string dump = Path.Combine(folder, mac.Replace(':', '-') + ".dump"), unpack = Path.Combine(folder, "trace.unpack");
             using (var form = window.open(mac))
             {

@@ -24,13 +24,6 @@ namespace tests
             return window.text(form, "textBox_readfile_list");
         }
 
-        static string temporary_folder()
-        {
-            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(folder);
-            return folder;
-        }
-
         [Fact]
         public void list_all_files_shows_names_and_sizes()
         {
@@ -69,7 +62,7 @@ namespace tests
         [Fact]
         public void save_file_puts_the_device_file_in_the_folder()
         {
-            string folder = temporary_folder();
+            string folder = window.temporary_folder();
             using (var form = window.open(stand_in.macs[3]))
             {
                 window.run_worker(form, "backgroundWorker_save_file", new[] { stand_in.macs[3], "cp.conf", folder });
@@ -95,7 +88,7 @@ namespace tests
         [Fact]
         public void write_of_file_stores_the_local_file_under_its_name()
         {
-            string path = Path.Combine(temporary_folder(), "local.conf");
+            string path = Path.Combine(window.temporary_folder(), "local.conf");
             File.WriteAllText(path, "[local]\nkey = value\n");
             using (var form = window.open(stand_in.macs[4]))
             {
@@ -108,7 +101,7 @@ namespace tests
         [Fact]
         public void write_file_all_and_delete_file_all_reach_every_device()
         {
-            string path = Path.Combine(temporary_folder(), "everyone.conf");
+            string path = Path.Combine(window.temporary_folder(), "everyone.conf");
             File.WriteAllText(path, "shared\n");
             using (var form = window.open(stand_in.macs[1]))
             {

@@ -24,7 +24,7 @@ namespace tests
             }
             byte[] head = Encoding.ASCII.GetBytes(magic).Concat(Encoding.ASCII.GetBytes(version.PadRight(32, '\0')))
                                   .Concat(BitConverter.GetBytes(b << 16 | a)).ToArray();
-            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + extension);
+            string path = Path.Combine(window.temporary_folder(), "image" + extension);
             File.WriteAllBytes(path, head.Concat(body).ToArray());
             return path;
         }
@@ -58,7 +58,7 @@ namespace tests
             string mac = stand_in.macs[1];
             using (var form = window.open(mac))
             {
-                string empty = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".simage");
+                string empty = Path.Combine(window.temporary_folder(), "empty.simage");
                 File.WriteAllBytes(empty, new byte[0]);
                 window.run_worker(form, "backgroundWorker_upgrade_simage", new[] { empty, mac });
                 Assert.EndsWith("is empty: refused.\r\n", window.text(form, "textBox_upgrade_log"));

@@ -48,7 +48,7 @@ namespace tests
                 Assert.Equal("unknown command: bogus\r\n", window.rpc(form, stand_in.macs[3], "bogus").Split(new[] { "\r\n" }, 2, StringSplitOptions.None)[1]);
 
                 // Read All Device with Write Into File: the file gets what the box shows.
-                string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".txt");
+                string file = Path.Combine(window.temporary_folder(), "rpc_read.txt");
                 window.set(form, "textBox_rpc_display", "");
                 window.run_worker(form, "backgroundWorker_rpc_refresh", new object[] { "read_all_rpc", 1, 0, stand_in.macs, false, file });
                 display = window.text(form, "textBox_rpc_display");

@@ -87,6 +87,13 @@ namespace tests
             box.SelectedIndex = box.Items.Cast<string>().ToList().FindIndex(i => i.Split(' ')[0] == name);
         }
 
+        public static string temporary_folder()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            return folder;
+        }
+
         public static T get<T>(Form form, string name)
         {
             return (T)form.GetType().GetField(name, all).GetValue(form);
