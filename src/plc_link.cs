@@ -287,7 +287,8 @@ namespace gui
         }
 
         /// <summary>
-        /// Puts items in the box unless it holds them already, and keeps the chosen one where it stays.
+        /// Puts items in the box unless it holds them already, and keeps the chosen one where it stays;
+        /// where it has gone, the box is emptied.
         /// </summary>
         private static void refresh_list(ComboBox box, List<string> items)
         {
@@ -301,6 +302,10 @@ namespace gui
             if (chosen != null && items.Contains((string)chosen))
             {
                 box.SelectedItem = chosen;
+            }
+            else
+            {
+                box.Text = "";
             }
         }
     }

@@ -41,7 +41,7 @@ namespace tests
         [Fact]
         public void the_polling_period_set_in_its_dialog_runs_discovery_on_each_tick()
         {
-            using (var form = window.open())
+            using (var form = window.open(stand_in.macs[0]))
             {
                 var timer = window.get<Timer>(form, "timer_polling");
                 window.get<ToolStripMenuItem>(form, "toolStripMenuItem_frequency").PerformClick();
@@ -65,6 +65,8 @@ namespace tests
                     var devices = window.get<ComboBox>(form, "comboBox_device_select");
                     Assert.True(window.wait(() => devices.Items.Contains("02:4C:00:03:00:02")));
                     Assert.Equal("2 devices", window.text(form, "textBox_status"));
+                    // The chosen device has gone.
+                    Assert.Equal("", devices.Text);
                 }
                 finally
                 {
