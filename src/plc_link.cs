@@ -16,25 +16,25 @@ namespace gui
     // padded to 60 bytes. Payload numbers are little-endian; a string is a length byte and UTF-8 text.
     public partial class Form1
     {
-        private const ushort MM_DISCOVER     = 0xA000;
-        private const ushort MM_DEVICE_INFO  = 0xA004;
-        private const ushort MM_CONFIG_WRITE = 0xA008;
-        private const ushort MM_TOPOLOGY     = 0xA00C;
-        private const ushort MM_RESET        = 0xA010;
-        private const ushort MM_FILE_LIST    = 0xA014;
-        private const ushort MM_FILE_READ    = 0xA018;
-        private const ushort MM_FILE_WRITE   = 0xA01C;
-        private const ushort MM_FILE_DELETE  = 0xA020;
-        private const ushort MM_IMAGE_WRITE  = 0xA024;
-        private const ushort MM_DEVICE_TIME  = 0xA028;
-        private const ushort MM_TRACE_TRIGGER = 0xA02C;
-        private const ushort MM_TRACE_READ   = 0xA030;
-        private const ushort MM_TRACE_DELETE = 0xA034;
-        private const ushort MM_SNIFFER_SET  = 0xA038;
-        private const ushort MM_DSP_RECORD   = 0xA03C;
-        private const ushort MM_STANDBY      = 0xA040;
-        private const ushort MM_RPC          = 0xA044;
-        private const ushort MM_MAC_WRITE    = 0xA048;
+        private const ushort MM_DISCOVER         = 0xA000;
+        private const ushort MM_DEVICE_INFO      = 0xA004;
+        private const ushort MM_CONFIG_WRITE     = 0xA008;
+        private const ushort MM_TOPOLOGY         = 0xA00C;
+        private const ushort MM_RESET            = 0xA010;
+        private const ushort MM_FILE_LIST        = 0xA014;
+        private const ushort MM_FILE_READ        = 0xA018;
+        private const ushort MM_FILE_WRITE       = 0xA01C;
+        private const ushort MM_FILE_DELETE      = 0xA020;
+        private const ushort MM_IMAGE_WRITE      = 0xA024;
+        private const ushort MM_DEVICE_TIME      = 0xA028;
+        private const ushort MM_TRACE_TRIGGER    = 0xA02C;
+        private const ushort MM_TRACE_READ       = 0xA030;
+        private const ushort MM_TRACE_DELETE     = 0xA034;
+        private const ushort MM_SNIFFER_SET      = 0xA038;
+        private const ushort MM_DSP_RECORD       = 0xA03C;
+        private const ushort MM_STANDBY          = 0xA040;
+        private const ushort MM_RPC              = 0xA044;
+        private const ushort MM_MAC_WRITE        = 0xA048;
 
         // Data longer than one frame goes in numbered blocks of this size.
         private const int PLC_BLOCK_SIZE        = 1024;
