@@ -185,9 +185,9 @@ namespace gui
             private void backgroundWorker_config_write_DoWork(object sender, DoWorkEventArgs e)
             {
                 object[] argument = (object[])e.Argument;
-                byte[] answer     = plc_request((string)argument[0], MM_CONFIG_WRITE, (byte[])argument[1]);
-                string result     = answer == null ? " does not answer." : answer[0] == 0 ? " took the configuration."
-                                                                                         : " refused the configuration.";
+                int status        = plc_command((string)argument[0], MM_CONFIG_WRITE, (byte[])argument[1]);
+                string result     = status == -1 ? " does not answer." : status == 0 ? " took the configuration."
+                                                                                     : " refused the configuration.";
                 this.Invoke((MethodInvoker)delegate { label_operation_status.Text = argument[0] + result; });
             }
 
@@ -332,12 +332,11 @@ namespace gui
         #region  File Operation
 
             /// <summary>
-            /// Says in the status what a file operation lacks: a selected device or a file name.
+            /// Says in the status what a file operation lacks: its devices, or a file name where it takes one.
             /// </summary>
-            private bool file_operation_ready(string mac, string name)
+            private bool file_operation_ready(string[] macs, string name)
             {
-                label_fileopstatus.Text = mac == null ? "No device selected." : name == "" ? "Please input a file name." : "";
-                // The all-device operations pass "-" for a device when discovery found some.
+                label_fileopstatus.Text = macs.Length == 0 ? "No device selected." : name == "" ? "Please input a file name." : "";
                 return label_fileopstatus.Text == "";
             }
 
@@ -348,10 +347,10 @@ namespace gui
 
             private void button_list_all_file_Click(object sender, EventArgs e)
             {
-                string mac = selected_device();
-                if (file_operation_ready(mac, "-") && !backgroundWorker_list_all_file.IsBusy)
+                string[] macs = chosen_devices(false);
+                if (file_operation_ready(macs, null) && !backgroundWorker_list_all_file.IsBusy)
                 {
-                    backgroundWorker_list_all_file.RunWorkerAsync(mac);
+                    backgroundWorker_list_all_file.RunWorkerAsync(macs[0]);
                 }
             }
 
@@ -385,12 +384,12 @@ namespace gui
 
             private void button_read_file_Click(object sender, EventArgs e)
             {
-                string mac  = selected_device();
-                string name = comboBox_filelist.Text.Trim();
-                if (file_operation_ready(mac, name))
+                string[] macs = chosen_devices(false);
+                string name   = comboBox_filelist.Text.Trim();
+                if (file_operation_ready(macs, name))
                 {
                     this.button_read_file.Enabled = false;
-                    this.backgroundWorker_read_file.RunWorkerAsync(new[] { mac, name });
+                    this.backgroundWorker_read_file.RunWorkerAsync(new[] { macs[0], name });
                 }
             }
 
@@ -411,12 +410,12 @@ namespace gui
 
             private void button_save_file_Click(object sender, EventArgs e)
             {
-                string mac  = selected_device();
-                string name = comboBox_filelist.Text.Trim();
-                if (file_operation_ready(mac, name) && !backgroundWorker_save_file.IsBusy
+                string[] macs = chosen_devices(false);
+                string name   = comboBox_filelist.Text.Trim();
+                if (file_operation_ready(macs, name) && !backgroundWorker_save_file.IsBusy
                     && folderBrowserDialog_save_file.ShowDialog() == DialogResult.OK)
                 {
-                    backgroundWorker_save_file.RunWorkerAsync(new[] { mac, name, folderBrowserDialog_save_file.SelectedPath });
+                    backgroundWorker_save_file.RunWorkerAsync(new[] { macs[0], name, folderBrowserDialog_save_file.SelectedPath });
                 }
             }
 
@@ -435,11 +434,11 @@ namespace gui
 
             private void button_write_file_Click(object sender, EventArgs e)
             {
-                string mac  = selected_device();
-                string name = comboBox_filelist.Text.Trim();
-                if (file_operation_ready(mac, name) && !backgroundWorker_write_file.IsBusy)
+                string[] macs = chosen_devices(false);
+                string name   = comboBox_filelist.Text.Trim();
+                if (file_operation_ready(macs, name) && !backgroundWorker_write_file.IsBusy)
                 {
-                    backgroundWorker_write_file.RunWorkerAsync(new[] { mac, name, textBox_readfile_list.Text });
+                    backgroundWorker_write_file.RunWorkerAsync(new[] { macs[0], name, textBox_readfile_list.Text });
                 }
             }
 
@@ -452,11 +451,11 @@ namespace gui
 
             private void button_write_file_conf_Click(object sender, EventArgs e)
             {
-                string mac = selected_device();
-                if (file_operation_ready(mac, "-") && !backgroundWorker_write_file_conf.IsBusy
+                string[] macs = chosen_devices(false);
+                if (file_operation_ready(macs, null) && !backgroundWorker_write_file_conf.IsBusy
                     && openFileDialog_config.ShowDialog() == DialogResult.OK)
                 {
-                    backgroundWorker_write_file_conf.RunWorkerAsync(new[] { mac, openFileDialog_config.FileName });
+                    backgroundWorker_write_file_conf.RunWorkerAsync(new[] { macs[0], openFileDialog_config.FileName });
                 }
             }
 
@@ -470,39 +469,36 @@ namespace gui
 
             private void button_delete_file_Click(object sender, EventArgs e)
             {
-                string mac  = selected_device();
-                string name = comboBox_filelist.Text.Trim();
-                if (file_operation_ready(mac, name) && !backgroundWorker_delete_file.IsBusy)
+                string[] macs = chosen_devices(false);
+                string name   = comboBox_filelist.Text.Trim();
+                if (file_operation_ready(macs, name) && !backgroundWorker_delete_file.IsBusy)
                 {
-                    backgroundWorker_delete_file.RunWorkerAsync(new[] { mac, name });
+                    backgroundWorker_delete_file.RunWorkerAsync(new[] { macs[0], name });
                 }
             }
 
             private void backgroundWorker_delet_file_DoWork(object sender, DoWorkEventArgs e)
             {
                 string[] argument = (string[])e.Argument;
-                byte[] answer     = plc_request(argument[0], MM_FILE_DELETE, plc_string(argument[1]));
-                show_file_status("Delete " + argument[1] + " on " + argument[0] + ": " + plc_status_text(answer == null ? -1 : answer[0]));
+                int status        = plc_command(argument[0], MM_FILE_DELETE, plc_string(argument[1]));
+                show_file_status("Delete " + argument[1] + " on " + argument[0] + ": " + plc_status_text(status));
             }
 
             private void button_delet_file_all_Click(object sender, EventArgs e)
             {
-                string name = comboBox_filelist.Text.Trim();
-                if (file_operation_ready(comboBox_device_select.Items.Count > 0 ? "-" : null, name))
+                string[] macs = chosen_devices(true);
+                string name   = comboBox_filelist.Text.Trim();
+                if (file_operation_ready(macs, name))
                 {
                     this.button_delet_file_all.Enabled = false;
-                    this.backgroundWorker_delete_file_all.RunWorkerAsync(new[] { name }.Concat(comboBox_device_select.Items.Cast<string>()).ToArray());
+                    this.backgroundWorker_delete_file_all.RunWorkerAsync(new[] { name }.Concat(macs).ToArray());
                 }
             }
 
             private void backgroundWorker_delete_file_all_DoWork(object sender, DoWorkEventArgs e)
             {
                 string[] argument = (string[])e.Argument;
-                var results = argument.Skip(1).Select(mac =>
-                {
-                    byte[] answer = plc_request(mac, MM_FILE_DELETE, plc_string(argument[0]));
-                    return mac + " " + plc_status_text(answer == null ? -1 : answer[0]);
-                });
+                var results = argument.Skip(1).Select(mac => mac + " " + plc_status_text(plc_command(mac, MM_FILE_DELETE, plc_string(argument[0]))));
                 show_file_status("Delete " + argument[0] + ": " + string.Join(", ", results));
             }
 
@@ -512,12 +508,11 @@ namespace gui
 
             private void button_write_file_all_Click(object sender, EventArgs e)
             {
-                if (file_operation_ready(comboBox_device_select.Items.Count > 0 ? "-" : null, "-")
-                    && openFileDialog_config.ShowDialog() == DialogResult.OK)
+                string[] macs = chosen_devices(true);
+                if (file_operation_ready(macs, null) && openFileDialog_config.ShowDialog() == DialogResult.OK)
                 {
                     this.button_write_file_all.Enabled = false;
-                    this.backgroundWorker_write_file_all.RunWorkerAsync(new[] { openFileDialog_config.FileName }
-                                                                        .Concat(comboBox_device_select.Items.Cast<string>()).ToArray());
+                    this.backgroundWorker_write_file_all.RunWorkerAsync(new[] { openFileDialog_config.FileName }.Concat(macs).ToArray());
                 }
             }
 
@@ -587,7 +582,7 @@ namespace gui
             /// </summary>
             private void start_upgrade(OpenFileDialog dialog, Button button, BackgroundWorker worker, string[] macs)
             {
-                if (macs.Length == 0 || macs[0] == null)
+                if (macs.Length == 0)
                 {
                     upgrade_log("No device selected.");
                     return;
@@ -628,7 +623,7 @@ namespace gui
 
             private void button_upgrade_simage_Click(object sender, EventArgs e)
             {
-                start_upgrade(openFileDialog_simage, button_upgrade_simage, backgroundWorker_upgrade_simage, new[] { selected_device() });
+                start_upgrade(openFileDialog_simage, button_upgrade_simage, backgroundWorker_upgrade_simage, chosen_devices(false));
             }
 
             private void backgroundWorker_upgrade_simage_DoWork(object sender, DoWorkEventArgs e)
@@ -638,8 +633,7 @@ namespace gui
 
             private void button_upgrade_all_simage_Click(object sender, EventArgs e)
             {
-                start_upgrade(openFileDialog_simage, button_upgrade_all_simage, backgroundWorker_upgrade_all_simage,
-                              comboBox_device_select.Items.Cast<string>().ToArray());
+                start_upgrade(openFileDialog_simage, button_upgrade_all_simage, backgroundWorker_upgrade_all_simage, chosen_devices(true));
             }
 
             private void backgroundWorker_upgrade_all_simage_DoWork(object sender, DoWorkEventArgs e)
@@ -649,7 +643,7 @@ namespace gui
 
             private void button_upgrade_bootloader_Click(object sender, EventArgs e)
             {
-                start_upgrade(openFileDialog_bootloader, button_upgrade_bootloader, backgroundWorker_upgrade_bootloader, new[] { selected_device() });
+                start_upgrade(openFileDialog_bootloader, button_upgrade_bootloader, backgroundWorker_upgrade_bootloader, chosen_devices(false));
             }
 
             private void backgroundWorker_upgrade_bootloader_DoWork(object sender, DoWorkEventArgs e)
@@ -728,8 +722,7 @@ namespace gui
             /// </summary>
             private string[] trace_devices()
             {
-                string[] macs = radioButton_delete_all.Checked ? comboBox_device_select.Items.Cast<string>().ToArray()
-                                                              : new[] { selected_device() }.Where(m => m != null).ToArray();
+                string[] macs = chosen_devices(radioButton_delete_all.Checked);
                 if (macs.Length == 0)
                 {
                     debug_log("No device selected.");
@@ -744,8 +737,7 @@ namespace gui
             {
                 foreach (string mac in trace_devices())
                 {
-                    byte[] answer = plc_request(mac, mmtype, new byte[0]);
-                    debug_log(mac + ": " + what + " " + plc_status_text(answer == null ? -1 : answer[0]));
+                    debug_log(mac + ": " + what + " " + plc_status_text(plc_command(mac, mmtype, new byte[0])));
                 }
             }
 
@@ -854,9 +846,9 @@ namespace gui
                     debug_log(mac == null ? "No device selected." : "Malformed sniffer MAC: " + textBox_siniffer_mac.Text);
                     return;
                 }
-                byte[] answer = plc_request(mac, MM_SNIFFER_SET, new[] { (byte)(radioButton_siniffer_enable.Checked ? 1 : 0) }.Concat(target).ToArray());
+                int status = plc_command(mac, MM_SNIFFER_SET, new[] { (byte)(radioButton_siniffer_enable.Checked ? 1 : 0) }.Concat(target).ToArray());
                 debug_log(mac + ": sniffer " + (radioButton_siniffer_enable.Checked ? "enable " : "disable ") + mac_to_text(target) + " "
-                          + plc_status_text(answer == null ? -1 : answer[0]));
+                          + plc_status_text(status));
             }
 
             private void button_dsp_record_set_Click(object sender, EventArgs e)
@@ -882,8 +874,7 @@ namespace gui
             private void backgroundWorker_dsp_record_set_DoWork(object sender, DoWorkEventArgs e)
             {
                 object[] argument = (object[])e.Argument;
-                byte[] answer     = plc_request((string)argument[0], MM_DSP_RECORD, (byte[])argument[1]);
-                debug_log(argument[0] + ": DSP record " + plc_status_text(answer == null ? -1 : answer[0]));
+                debug_log(argument[0] + ": DSP record " + plc_status_text(plc_command((string)argument[0], MM_DSP_RECORD, (byte[])argument[1])));
             }
 
             private void button_set_stand_bye_Click(object sender, EventArgs e)
@@ -894,8 +885,7 @@ namespace gui
                     debug_log("Malformed MAC: " + textBox_test_mac.Text);
                     return;
                 }
-                byte[] answer = plc_request(mac_to_text(mac), MM_STANDBY, new byte[0]);
-                debug_log(mac_to_text(mac) + ": standby " + plc_status_text(answer == null ? -1 : answer[0]));
+                debug_log(mac_to_text(mac) + ": standby " + plc_status_text(plc_command(mac_to_text(mac), MM_STANDBY, new byte[0])));
             }
 
         #endregion
@@ -928,18 +918,17 @@ namespace gui
                 string mac  = (string)argument[0];
                 byte[] burn = (byte[])argument[1];
                 log_line(textBox_burn_mac_log, "Writing " + mac_to_text(burn) + " into " + mac + "...");
-                byte[] answer = plc_request(mac, MM_MAC_WRITE, burn);
-                bool done     = answer != null && answer[0] == 0;
+                int status    = plc_command(mac, MM_MAC_WRITE, burn);
                 // The next MAC is this one plus the step, as a 48-bit number.
                 ulong next    = burn.Aggregate(0UL, (value, b) => value << 8 | b) + (ulong)(int)argument[2];
 
                 this.Invoke((MethodInvoker)delegate
                 {
-                    label_connect.Text      = answer != null ? "Connected" : "Disconnected";
-                    label_connect.ForeColor = answer != null ? Color.Green : Color.Red;
-                    label_state.Text        = "Status: " + (done ? "Success" : "Fail");
-                    log_line(textBox_burn_mac_log, mac + ": MAC write " + plc_status_text(answer == null ? -1 : answer[0]));
-                    if (done)
+                    label_connect.Text      = status != -1 ? "Connected" : "Disconnected";
+                    label_connect.ForeColor = status != -1 ? Color.Green : Color.Red;
+                    label_state.Text        = "Status: " + (status == 0 ? "Success" : "Fail");
+                    log_line(textBox_burn_mac_log, mac + ": MAC write " + plc_status_text(status));
+                    if (status == 0)
                     {
                         textBox_burncurrnmac.Text = mac_to_text(Enumerable.Range(0, 6).Select(i => (byte)(next >> (40 - 8 * i))).ToArray());
                     }
@@ -1028,9 +1017,7 @@ namespace gui
 
             private void button_rps_refresh_Click(object sender, EventArgs e)
             {
-                string mac    = selected_device();
-                string[] macs = checkBox_rpc_read_all_device.Checked ? comboBox_device_select.Items.Cast<string>().ToArray()
-                                : new[] { mac }.Where(m => m != null).ToArray();
+                string[] macs = chosen_devices(checkBox_rpc_read_all_device.Checked);
                 int times, interval;
                 string file = null;
                 if (macs.Length == 0)

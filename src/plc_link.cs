@@ -169,10 +169,10 @@ namespace gui
                 writer.Write((ushort)length);
                 writer.Write(data, block * PLC_BLOCK_SIZE, length);
 
-                byte[] answer = plc_request(mac, mmtype, stream.ToArray());
-                if (answer == null || answer[0] != 0)
+                int status = plc_command(mac, mmtype, stream.ToArray());
+                if (status != 0)
                 {
-                    return answer == null ? -1 : answer[0];
+                    return status;
                 }
                 if (progress != null)
                 {
@@ -250,6 +250,24 @@ namespace gui
             string text = Encoding.UTF8.GetString(payload, pos + 1, payload[pos]);
             pos += 1 + payload[pos];
             return text;
+        }
+
+        /// <summary>
+        /// One request to one device whose confirm is a status byte: that status, or -1 when it does not
+        /// answer.
+        /// </summary>
+        private int plc_command(string mac, ushort mmtype, byte[] payload)
+        {
+            byte[] answer = plc_request(mac, mmtype, payload);
+            return answer == null ? -1 : answer[0];
+        }
+
+        /// <summary>
+        /// The devices that a job is for: every device that discovery found, or the selected one.
+        /// </summary>
+        private string[] chosen_devices(bool all)
+        {
+            return all ? comboBox_device_select.Items.Cast<string>().ToArray() : new[] { selected_device() }.Where(m => m != null).ToArray();
         }
 
         private static string mac_to_text(byte[] mac)
