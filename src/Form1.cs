@@ -82,6 +82,7 @@ namespace gui
             {
                 string mac    = (string)e.Argument;
                 byte[] answer = plc_request(mac, MM_DEVICE_INFO, new byte[0]);
+                e.Result      = mac;
 
                 this.Invoke((MethodInvoker)delegate
                 {
@@ -99,6 +100,16 @@ namespace gui
                     textBox_select_simage.Text     = plc_get_string(answer, ref pos);
                     textBox_select_bootloader.Text = plc_get_string(answer, ref pos);
                 });
+            }
+
+            private void backgroundWorker_select_device_change_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+            {
+                // A device chosen while the one before was being read is read now.
+                string mac = selected_device();
+                if (e.Error == null && mac != null && mac != (string)e.Result)
+                {
+                    backgroundWorker_select_device_change.RunWorkerAsync(mac);
+                }
             }
 
             private void comboBox_select_network_cco_SelectedIndexChanged(object sender, EventArgs e)

@@ -2570,6 +2570,7 @@ namespace gui
             this.backgroundWorker_select_device_change.WorkerReportsProgress = true;
             this.backgroundWorker_select_device_change.WorkerSupportsCancellation = true;
             this.backgroundWorker_select_device_change.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker_select_device_change_DoWork);
+            this.backgroundWorker_select_device_change.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorker_select_device_change_RunWorkerCompleted);
             // 
             // panel_bottom
             // 

@@ -11,8 +11,10 @@ namespace tests
         [Fact]
         public void choosing_a_device_shows_its_information()
         {
-            using (var form = window.open(stand_in.macs[1]))
+            using (var form = window.open(stand_in.macs[0]))
             {
+                // A device chosen while the one before is still being read.
+                window.get<ComboBox>(form, "comboBox_device_select").SelectedItem = stand_in.macs[1];
                 Assert.True(window.wait(() => window.text(form, "textBox_select_mac") == stand_in.macs[1]));
                 Assert.Equal("2", window.text(form, "textBox_select_tei"));
                 Assert.Equal("modem 01:00:02", window.text(form, "textBox_select_uhfid"));
