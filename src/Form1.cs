@@ -1271,7 +1271,7 @@ namespace gui
            
         }
         /// <summary>
-        /// Pings Dest IP Ping Num times, then reads the selected device's first link (the J7 request): the
+        /// Pings Dest IP Ping Num times, then reads the selected device's first link (the topology request): the
         /// ping passes when every ping is answered, the rates when they reach their thresholds and the AGC
         /// gain when it stays at or under its own.
         /// </summary>

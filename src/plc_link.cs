@@ -263,7 +263,7 @@ namespace gui
         }
 
         /// <summary>
-        /// The devices that a job is for: every device that discovery found, or the selected one.
+        /// The devices that an operation is for: every device that discovery found, or the selected one.
         /// </summary>
         private string[] chosen_devices(bool all)
         {

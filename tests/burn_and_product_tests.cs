@@ -5,7 +5,7 @@ using Xunit;
 
 namespace tests
 {
-    // J28 and J29: the Burn MAC and Product Test tabs.
+    // The Burn MAC and Product Test tabs.
     [Collection("devices")]
     public class burn_and_product_tests
     {

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace tests
 {
-    // J3 to J8: the Configuration tab.
+    // The Configuration tab.
     [Collection("devices")]
     public class configuration_tests
     {
@@ -85,7 +85,7 @@ namespace tests
             }
         }
 
-        // Reads the device again as choosing it does (J3).
+        // Reads the device again as choosing it does.
         static string read_uhfid(Form form, string mac)
         {
             var devices = window.get<ComboBox>(form, "comboBox_device_select");

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace tests
 {
-    // J22 to J26: the Debug Operation tab.
+    // The Debug Operation tab.
     [Collection("devices")]
     public class debug_tests
     {

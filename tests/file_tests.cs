@@ -6,7 +6,7 @@ using Xunit;
 
 namespace tests
 {
-    // J9 to J16: the File Operation tab.
+    // The File Operation tab.
     [Collection("devices")]
     public class file_tests
     {
@@ -15,7 +15,7 @@ namespace tests
             return window.text(form, "label_fileopstatus");
         }
 
-        // Reads a device's file as Read File does (J10).
+        // Reads a device's file as Read File does.
         static string read(Form form, string name)
         {
             window.set(form, "comboBox_filelist", name);

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace tests
 {
-    // J17 to J21: the Firmware Upgrade and Get Device Time tabs.
+    // The Firmware Upgrade and Get Device Time tabs.
     [Collection("devices")]
     public class firmware_tests
     {

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace tests
 {
-    // J27: the RPC Operation tab.
+    // The RPC Operation tab.
     [Collection("devices")]
     public class rpc_tests
     {

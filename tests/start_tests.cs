@@ -5,7 +5,7 @@ using Xunit;
 
 namespace tests
 {
-    // J0, J1, J2 and J30: the start, discovery, polling and closing.
+    // The start, discovery, polling and closing.
     [Collection("devices")]
     public class start_tests
     {

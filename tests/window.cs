@@ -166,7 +166,7 @@ namespace tests
         }
 
         /// <summary>
-        /// A device's answer to an RPC command, read once as Refresh does (J27).
+        /// A device's answer to an RPC command, read once as Refresh does.
         /// </summary>
         public static string rpc(Form form, string mac, string command)
         {
