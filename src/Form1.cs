@@ -328,11 +328,8 @@ namespace gui
 
                 // This puts the dialog's top-left corner one third of the way across and down the
                 // main window. For example, X 100 and width 900 give 400.
-                int width = this.Location.X + this.Size.Width / 3;
-                point.X   = width;
-
-                int height = this.Location.Y + this.Size.Height / 3;
-                point.Y    = height;
+                point.X = this.Location.X + this.Size.Width / 3;
+                point.Y = this.Location.Y + this.Size.Height / 3;
 
                 polling_freq_form.Location = point;
                 polling_freq_form.Show();
@@ -1208,7 +1205,7 @@ namespace gui
                     uint s22 = 0;
                     // Bytes are taken in pairs here. Each pair adds to c1 and s22 instead of s2,
                     // and these are folded into s2 below.
-                    if ((int)n >= 2) {
+                    if (n >= 2) {
                         // This gives n / 2 pairs, rounded down, so an odd byte is left for the
                         // single-byte step.
                         uint i = ((n - 2) >> 1) + 1;
@@ -1247,7 +1244,6 @@ namespace gui
         }
         private void button_product_test_Click(object sender, EventArgs e)
         {
-            bool flag = true;
             // Results from the previous run are cleared before the new test starts.
             label_ping_test_status.Text = "Status";
             label_ping_test_status.ForeColor = Color.Black;
@@ -1262,7 +1258,7 @@ namespace gui
             textBox_gac_gain_get.Text = "";
             // RunWorkerAsync throws while the worker is still busy, so a second click during a
             // test does nothing. The button stays disabled until RunWorkerCompleted.
-            if (backgroundWorker_product_test.IsBusy != flag)
+            if (!backgroundWorker_product_test.IsBusy)
             {
                 this.button_product_test.Enabled = false;
                 this.backgroundWorker_product_test.RunWorkerAsync(new[] { selected_device(), textBox_dest_ip.Text, textBox_ping_num.Text,

@@ -119,7 +119,7 @@ namespace gui
                     byte[] src = data.Skip(6).Take(6).ToArray();
                     fixed (byte* p = data)
                     {
-                        if (readU16(p + 15) != (uint)(mmtype | 1) || src.SequenceEqual(plc_own_mac)
+                        if (readU16(p + 15) != (mmtype | 1) || src.SequenceEqual(plc_own_mac)
                             || (!broadcast && !src.SequenceEqual(dst)))
                         {
                             continue;

@@ -452,7 +452,7 @@ namespace plc_devices
             {
                 int tx = Math.Min(tx_rate, d.rx_rate), rx = Math.Min(d.tx_rate, rx_rate);
                 w.u8(d.tei).bytes(d.mac).u16(tx).u8(modulation(tx)).u16(rx).u8(modulation(rx)).u16(CARRIERS)
-                 .u8((byte)(sbyte)Math.Max(agc_gain, d.agc_gain));
+                 .u8(Math.Max(agc_gain, d.agc_gain));
             }
             w.u8(stations.Count);
             foreach (device d in stations)
